@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class internetpickbtn : MonoBehaviour {
+	public int internettyp;
+	void OnClick () {
+		// Plan 1 changes only the bill and leaves internetspeed as it was.
+		if(internettyp == 1) {
+			gamerdata.internetbills = 20;
+		}
+		if(internettyp == 2) {
+			gamerdata.internetspeed = 1;
+			gamerdata.internetbills = 100;
+			if(gamerdata.storyline == 41) {
+				gamerdata.storyline = 42;
+				gamermaster.storytrigger = 1;
+			}
+		}
+		if(internettyp == 3) {
+			gamerdata.internetspeed = 2;
+			gamerdata.internetbills = 400;
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class managerwalker : MonoBehaviour {
+    void Start () {
+    }
+    void Update () {
+    }
+}
