@@ -167,54 +167,54 @@ public class gamersliders : MonoBehaviour
 					// roll of 50 becomes 1000 + 20 + 1 = 1021. Below 40 the integer division gives
 					// 0, so small values grow by only 1 per cycle.
 					int randomnum = UnityEngine.Random.Range(40, 70);
-					gamerdata.neutralrank10 += gamerdata.neutralrank10 / (long)randomnum;
-					// A negative value, including one that wrapped past long.MaxValue, is reset to
+					gamerdata.neutralrank10 += gamerdata.neutralrank10 / randomnum;
+					// A negative value, including one that wrapped past int.MaxValue, is reset to
 					// 0 before the +1.
-					if (gamerdata.neutralrank10 < 0L)
+					if (gamerdata.neutralrank10 < 0)
 					{
-						gamerdata.neutralrank10 = 0L;
+						gamerdata.neutralrank10 = 0;
 					}
-					gamerdata.neutralrank10 += 1L;
+					gamerdata.neutralrank10 += 1;
 				}
 				if (this.roomchar == 2 && this.teamcaptain == 1 && this.roomfocus == 2)
 				{
 					int randomnum = UnityEngine.Random.Range(40, 70);
-					gamerdata.popgame1 += gamerdata.popgame1 / (long)randomnum;
-					if (gamerdata.popgame1 < 0L)
+					gamerdata.popgame1 += gamerdata.popgame1 / randomnum;
+					if (gamerdata.popgame1 < 0)
 					{
-						gamerdata.popgame1 = 0L;
+						gamerdata.popgame1 = 0;
 					}
-					gamerdata.popgame1 += 1L;
+					gamerdata.popgame1 += 1;
 				}
 				if (this.roomchar == 3 && this.teamcaptain == 1 && this.roomfocus == 2)
 				{
 					int randomnum = UnityEngine.Random.Range(40, 70);
-					gamerdata.popgame2 += gamerdata.popgame2 / (long)randomnum;
-					if (gamerdata.popgame2 < 0L)
+					gamerdata.popgame2 += gamerdata.popgame2 / randomnum;
+					if (gamerdata.popgame2 < 0)
 					{
-						gamerdata.popgame2 = 0L;
+						gamerdata.popgame2 = 0;
 					}
-					gamerdata.popgame2 += 1L;
+					gamerdata.popgame2 += 1;
 				}
 				if (this.roomchar == 4 && this.teamcaptain == 1 && this.roomfocus == 2)
 				{
 					int randomnum = UnityEngine.Random.Range(40, 70);
-					gamerdata.popgame3 += gamerdata.popgame3 / (long)randomnum;
-					if (gamerdata.popgame3 < 0L)
+					gamerdata.popgame3 += gamerdata.popgame3 / randomnum;
+					if (gamerdata.popgame3 < 0)
 					{
-						gamerdata.popgame3 = 0L;
+						gamerdata.popgame3 = 0;
 					}
-					gamerdata.popgame3 += 1L;
+					gamerdata.popgame3 += 1;
 				}
 				if (this.roomchar == 5 && this.teamcaptain == 1 && this.roomfocus == 2)
 				{
 					int randomnum = UnityEngine.Random.Range(40, 70);
-					gamerdata.popgame4 += gamerdata.popgame4 / (long)randomnum;
-					if (gamerdata.popgame4 < 0L)
+					gamerdata.popgame4 += gamerdata.popgame4 / randomnum;
+					if (gamerdata.popgame4 < 0)
 					{
-						gamerdata.popgame4 = 0L;
+						gamerdata.popgame4 = 0;
 					}
-					gamerdata.popgame4 += 1L;
+					gamerdata.popgame4 += 1;
 				}
 			}
 			if (this.roomfocus == 3)

@@ -86,41 +86,41 @@ public partial class simgameteam : MonoBehaviour
 		this.losbg.SetActive(false);
 		this.amazingbg.SetActive(false);
 		this.mygamerscript.stopkeyboard = true;
-		this.gamerbar.curstage = 4;
-		this.gamerbar.stagecountdown = 2f;
+		gamerbar.curstage = 4;
+		gamerbar.stagecountdown = 2f;
 		// Snaps the text to zero scale, then grows it to full size over 0.3 seconds. With
 		// ignoreTimeScale off, the tween follows Time.timeScale, so it does not advance while the
 		// time scale is zero.
 		TweenScale.Begin(this.eventtext.gameObject, 0f, new Vector3(0f, 0f, 0f));
 		TweenScale.Begin(this.eventtext.gameObject, 0.3f, new Vector3(1f, 1f, 1f));
 		this.eventtext.GetComponent<TweenScale>().ignoreTimeScale = false;
-		this.gamermaster.gameplayed = 1;
+		gamermaster.gameplayed = 1;
 		// Ranks 0 to 4 set extravaluenum3 to the rank plus one and start the coroutine with that
 		// number; for example, rank 2 gives 3 and xpbubbles3. Any other rank starts no coroutine
 		// and leaves extravaluenum3 unchanged.
 		if (this.spelare1rankb == 4)
 		{
-			this.gamermaster.extravaluenum3 = 5;
+			gamermaster.extravaluenum3 = 5;
 			base.StartCoroutine("xpbubbles5");
 		}
 		if (this.spelare1rankb == 3)
 		{
-			this.gamermaster.extravaluenum3 = 4;
+			gamermaster.extravaluenum3 = 4;
 			base.StartCoroutine("xpbubbles4");
 		}
 		if (this.spelare1rankb == 2)
 		{
-			this.gamermaster.extravaluenum3 = 3;
+			gamermaster.extravaluenum3 = 3;
 			base.StartCoroutine("xpbubbles3");
 		}
 		if (this.spelare1rankb == 1)
 		{
-			this.gamermaster.extravaluenum3 = 2;
+			gamermaster.extravaluenum3 = 2;
 			base.StartCoroutine("xpbubbles2");
 		}
 		if (this.spelare1rankb == 0)
 		{
-			this.gamermaster.extravaluenum3 = 1;
+			gamermaster.extravaluenum3 = 1;
 			base.StartCoroutine("xpbubbles1");
 		}
 		if (this.teamgametype == 8)
@@ -248,7 +248,7 @@ public partial class simgameteam : MonoBehaviour
 			// A win grants the largest morale tier (+10) and the six-bubble animation; a loss
 			// below takes 3 or 4 instead.
 			this.superboost();
-			this.gamermaster.extravaluenum1 = 1;
+			gamermaster.extravaluenum1 = 1;
 			this.winbg.SetActive(true);
 			if (this.teamgametype == 1)
 			{
@@ -318,7 +318,7 @@ public partial class simgameteam : MonoBehaviour
 			{
 			}
 			this.moraledecrease();
-			this.gamermaster.extravaluenum1 = 2;
+			gamermaster.extravaluenum1 = 2;
 			this.losbg.SetActive(true);
 			if (this.teamgametype == 1)
 			{
@@ -449,7 +449,7 @@ public partial class simgameteam : MonoBehaviour
 	/// </summary>
 	private void moraleboost1()
 	{
-		this.gamerdata.curmorale += 3;
+		gamerdata.curmorale += 3;
 		this.megoodaction1 = 0;
 		base.StartCoroutine("plusmoralebubbles1");
 		// Hiding both faces before showing happy makes Unity run OnDisable and OnEnable again even
@@ -465,7 +465,7 @@ public partial class simgameteam : MonoBehaviour
 	/// </summary>
 	private void moraleboost2()
 	{
-		this.gamerdata.curmorale += 4;
+		gamerdata.curmorale += 4;
 		this.megoodaction1 = 1;
 		base.StartCoroutine("plusmoralebubbles2");
 		this.happy.SetActive(false);
@@ -478,7 +478,7 @@ public partial class simgameteam : MonoBehaviour
 	/// </summary>
 	private void moraleboost3()
 	{
-		this.gamerdata.curmorale += 5;
+		gamerdata.curmorale += 5;
 		this.megoodaction1 = 2;
 		base.StartCoroutine("plusmoralebubbles3");
 		this.happy.SetActive(false);
@@ -492,7 +492,7 @@ public partial class simgameteam : MonoBehaviour
 	/// </summary>
 	private void superboost()
 	{
-		this.gamerdata.curmorale += 10;
+		gamerdata.curmorale += 10;
 		this.megoodaction1 = 3;
 		base.StartCoroutine("plusmoralebubbles4");
 		this.happy.SetActive(false);
@@ -511,7 +511,7 @@ public partial class simgameteam : MonoBehaviour
 		int num = 1;
 		this.myteampower++;
 		this.enemypower--;
-		this.gamerdata.curmorale += num;
+		gamerdata.curmorale += num;
 		base.StartCoroutine("plusmoraleteambubbles");
 		this.happy.SetActive(false);
 		this.angry.SetActive(false);
@@ -525,7 +525,7 @@ public partial class simgameteam : MonoBehaviour
 	{
 		// Integer Random.Range excludes its upper bound, so this yields 3 or 4, never 5.
 		int num = UnityEngine.Random.Range(3, 5);
-		this.gamerdata.curmorale -= num;
+		gamerdata.curmorale -= num;
 		this.happy.SetActive(false);
 		this.angry.SetActive(false);
 		this.angry.SetActive(true);
@@ -542,8 +542,8 @@ public partial class simgameteam : MonoBehaviour
 		this.enemypower++;
 		int num = 2;
 		int num2 = 1;
-		this.gamerdata.curmorale -= num;
-		this.gamerdata.curenergy -= num2;
+		gamerdata.curmorale -= num;
+		gamerdata.curenergy -= num2;
 	}
 
 	/// <summary>
