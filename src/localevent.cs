@@ -75,6 +75,7 @@ public class localevent : MonoBehaviour {
 	/// Bubble coroutines already started still finish and add their progress.
 	/// </summary>
 	void OnDisable(){
+		gamermaster.menulock = 0;
 		shower.SetActive (true);
 		StopCoroutine ("play");
 		

@@ -12,6 +12,19 @@ public class orderdeliverynr : MonoBehaviour
     // Set before the painting branch below can replace ordernummer, so it holds the value this
     // object was given.
     gamermaster.extravaluenum10 = ordernummer;
+            // The starting game: gameadded has put its name in newsmaster.content and its
+            // popularity in valuenum1. It goes into the library as a bought game does.
+            if (ordernummer == 1)
+    {
+      gamerdata.gamesowned ++;
+      gamerdata.libgame1 = newsmaster.content;
+      gamerdata.popgame1 = gamermaster.valuenum1;
+      if (gamerdata.storyline == 0) {gamerdata.storyline = 1;
+                                      gamermaster.storytrigger = 1;}
+      gamermaster.incomingnews = 9;
+      gamermaster.gametrigger = 55;
+      install();
+  }
             if (ordernummer == 12)
     {
       gamerdata.computer2 = 1;

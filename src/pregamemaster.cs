@@ -1030,8 +1030,8 @@ public class pregamemaster : MonoBehaviour
         esport1value = esport1value * 100;
 
         myskill = Mathf.RoundToInt(skillvalue);
-        myknowledge = Mathf.RoundToInt(myknowledge);
-        myesportxp = Mathf.RoundToInt(myesportxp);
+        myknowledge = Mathf.RoundToInt(knowledgevalue);
+        myesportxp = Mathf.RoundToInt(esport1value);
         // minskill1 must be set before enemycreator() runs. makemyteam() and resetifsolo() only
         // write slots 2..5 and the enemy slots, so the player's own value is never overwritten.
         minskill1 = myskill + myknowledge + myesportxp;

@@ -125,10 +125,6 @@ public partial class simgameteam : MonoBehaviour
 		}
 		if (this.teamgametype == 8)
 		{
-			// In goal mode the goals replace the round counters, so only goals decide the result,
-			// whatever rounds were counted during play.
-			this.team1rundor = this.goalscore1;
-			this.team2rundor = this.goalscore2;
 			// Goal mode cannot end level. On a tie the player's side gets one more goal before the
 			// comparison below, so a draw always becomes a win, and okgoaltext refreshes the shown
 			// score. This step must stay ahead of the win and loss checks.
@@ -137,6 +133,10 @@ public partial class simgameteam : MonoBehaviour
 				this.goalscore1++;
 				this.okgoaltext();
 			}
+			// In goal mode the goals replace the round counters, so only goals decide the result,
+			// whatever rounds were counted during play.
+			this.team1rundor = this.goalscore1;
+			this.team2rundor = this.goalscore2;
 		}
 		if (this.teamgametype == 7)
 		{

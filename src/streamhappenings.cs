@@ -692,16 +692,14 @@ if (viewgod == 6) {
 	viewscore = 25;
 }
 
-// A follower base of exactly 100 falls in none of these bands, so newpublik keeps the value from
-// the previous call.
 if (myfollowerbase == 0) {
      publikroll = Random.Range(1, 6);
      newpublik = myfollowerbase + publikroll;		
 }
 
-if (myfollowerbase > 0 && myfollowerbase < 100) {
+if (myfollowerbase > 0 && myfollowerbase <= 100) {
      publikroll = Random.Range(3,6);
-     // 5 divided by 3, 4 or 5 is always 1 in integer math, so any base from 1 to 99 gives
+     // 5 divided by 3, 4 or 5 is always 1 in integer math, so any base from 1 to 100 gives
      // newpublik = base + 1.
      newpublik = myfollowerbase + (5/publikroll);
 }
