@@ -22,6 +22,7 @@ static class Game
 		StandIn.Errors.Clear();
 		StandIn.Keys.Clear();
 		Time.timeScale = 1f;
+		UnityEngine.Random.InitState(7);
 	}
 
 	/// <summary>The loading screen with loadcontroler 1: every static reset and a new career set up.</summary>

@@ -1,0 +1,98 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+public class MatchTests
+{
+	static void RunUntil(Func<bool> done, float seconds = 120f)
+	{
+		for (float t = 0; t < seconds && !done(); t += 0.05f) StandIn.Frame(0.05f);
+		Assert.True(done());
+	}
+
+	/// <summary>
+	/// The play button opens the lobby, which rolls the teams; then the Character, its progress bar, the
+	/// board that reads the lobby's numbers, and the three setup windows, as the game scene holds them.
+	/// </summary>
+	static stagemaster[] PlaceMatch(int gametype)
+	{
+		gamerdata.gamepick1 = gametype;
+		gamermaster.gameplayed = 0;
+		var lobby = StandIn.Place<pregamemaster>("lobby");
+		lobby.gameObject.SetActive(false);
+		var play = StandIn.Place<playbtn>("play");
+		play.openlobby = lobby.gameObject;
+		Game.Click(play);
+		var character = StandIn.Place<gamerchar>("Character");
+		var bar = StandIn.Place<gamerbar>("progressbar");
+		bar.gameObject.SetActive(false);
+		var board = StandIn.Place<simgameteam>("fullgamesim");
+		character.progressbar = bar.gameObject;
+		character.fullgamesim = board.gameObject;
+		bar.fullgamesim = board.gameObject;
+		var windows = new stagemaster[3];
+		for (int i = 0; i < 3; i++)
+		{
+			windows[i] = StandIn.Place<stagemaster>("setupstage" + (i + 1));
+			windows[i].closethis = windows[i].gameObject;
+			windows[i].fullgamesim = board.gameObject;
+			windows[i].progressbar = bar.gameObject;
+			windows[i].gameObject.SetActive(false);
+		}
+		bar.setupstage1 = windows[0].gameObject;
+		bar.setupstage2 = windows[1].gameObject;
+		bar.setupstage3 = windows[2].gameObject;
+		return windows;
+	}
+
+	/// <summary>The lobby's start button, then each setup window's play button as it opens; the result.</summary>
+	static int PlayMatch(int gametype)
+	{
+		var windows = PlaceMatch(gametype);
+		var start = StandIn.Place<computerbtn>("startmatch");
+		start.closethis = GameObject.Find("lobby");
+		start.computeraction = 1;
+		start.extrasetting = 1;
+		gamermaster.extravaluenum1 = 0;
+		Game.Click(start);
+		foreach (var window in windows)
+		{
+			RunUntil(() => window.gameObject.activeSelf);
+			Game.Click(window);
+		}
+		RunUntil(() => gamermaster.gameplayed == 1);
+		RunUntil(() => GameObject.Find("progressbar") == null, 1f);
+		return gamermaster.extravaluenum1;
+	}
+
+	[Fact]
+	public void RankedMatchPlaysThreePhasesToAResult()
+	{
+		Game.NewCareer();
+		Assert.Contains(PlayMatch(1), new[] { 1, 2 });
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void FootballDrawEndsAsTheWinTheScoreShows()
+	{
+		Game.NewCareer();
+		UnityEngine.Random.InitState(20); // this match ends level before the tie step
+		Assert.Equal(1, PlayMatch(8));
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void LobbyCountsKnowledgeAndEsportExperience()
+	{
+		Game.NewCareer();
+		gamerdata.gamepick1 = 3; // one on one: only the player's own strength
+		gamerdata.skillpt = 0;
+		gamerdata.knowledgept = 200;
+		gamerdata.esport1pt = 200;
+		gamermaster.extravaluenum2 = 1;
+		var lobby = StandIn.Place<pregamemaster>("lobby");
+		Assert.Equal("100", lobby.team1overallstat.text);
+		Game.NothingLogged();
+	}
+}
