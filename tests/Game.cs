@@ -22,6 +22,7 @@ static class Game
 		StandIn.Errors.Clear();
 		StandIn.Keys.Clear();
 		Time.timeScale = 1f;
+		Time.time = 0f;
 		UnityEngine.Random.InitState(7);
 	}
 
