@@ -37,6 +37,18 @@ static class Game
 		StandIn.Scene = null;
 	}
 
+	/// <summary>
+	/// The game scene after a new career: the Character and gamermaster, whose Start hides every panel
+	/// and opens character creation.
+	/// </summary>
+	public static gamermaster CareerScene()
+	{
+		StandIn.Place<gamerchar>("Character");
+		var master = StandIn.Place<gamermaster>("gamermaster");
+		StandIn.Frame(0.05f);
+		return master;
+	}
+
 	public static void Click(Component button, float seconds = 0.1f)
 	{
 		StandIn.Send(button.gameObject, "OnClick");
