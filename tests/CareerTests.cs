@@ -1,9 +1,25 @@
+using System;
 using System.Linq;
 using UnityEngine;
 using Xunit;
 
 public class CareerTests
 {
+	static void RunUntil(Func<bool> done, float seconds = 60f)
+	{
+		for (float t = 0; t < seconds && !done(); t += 0.05f) StandIn.Frame(0.05f);
+		Assert.True(done());
+	}
+
+	/// <summary>The game scene with the news popup that gamermaster shows.</summary>
+	static newsmaster WithNews(gamermaster master)
+	{
+		var news = StandIn.Place<newsmaster>("newsmessage");
+		news.gameObject.SetActive(false);
+		master.newsmessage = news.gameObject;
+		return news;
+	}
+
 	[Fact]
 	public void NewCareerNamesTenGamesOfTwoWords()
 	{
@@ -13,6 +29,138 @@ public class CareerTests
 			gamerdata.neutralgame9, gamerdata.neutralgame10 };
 		Assert.All(games, title => Assert.Equal(2, title.Split(' ').Count(word => word.Length > 0)));
 		Assert.True(games.Distinct().Count() > 1);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void CreatedGamerStartsTheCareerWithTheWelcomeNews()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		var news = WithNews(master);
+		var create = StandIn.Place<creategamerbtn>("create");
+		create.myInputField.GetComponent<UIInput>().value = "Zed";
+		create.myInputField2.GetComponent<UIInput>().value = "Ann";
+		create.myInputField3.GetComponent<UIInput>().value = "Berg";
+		create.myInputField4.GetComponent<UIInput>().value = "30";
+		var gender = StandIn.Place<selectgender>("female");
+		gender.selectnr = 2;
+		var hair = StandIn.Place<selecthaircolor>("hair3");
+		hair.selectnr = 3;
+		var skin = StandIn.Place<selectskintone>("skin2");
+		skin.selectnr = 2;
+		var room = StandIn.Place<selectroomcolor>("room4");
+		room.selectnr = 4;
+		var shirt = StandIn.Place<pilbackwards2>("shirtback");
+		shirt.pilcategory = 1;
+		foreach (Component button in new Component[] { create, gender, hair, skin, room, shirt }) Game.Click(button);
+		Assert.Equal(("Zed", "Ann Berg, Age 30"), (gamerdata.nickname, gamerdata.nameage));
+		Assert.Equal((2, 3, 2, 4, 10), (gamerdata.gender, gamerdata.haircolor, gamerdata.skintone, gamerdata.favcolor, gamerdata.shirtcolor));
+		Assert.True(create.nextwindow.activeSelf);
+
+		int charisma = gamerdata.charismapt;
+		var perk = StandIn.Place<chooseperkbtn>("perk1");
+		perk.perknr = 1;
+		Game.Click(perk);
+		Assert.Equal(charisma + 3, gamerdata.charismapt);
+		Assert.True(master.topui.activeSelf);
+		Assert.Equal("Welcome to Gamer Career Tycoon!", news.popuptitle.text);
+		Assert.Contains("Ann Berg, Age 30. Also known as Zed", news.popuptexten.text);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void PointsGoIntoAttributesAndLevelsGrantMore()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		var news = WithNews(master);
+		var labels = StandIn.Place<attributelabels>("attributes");
+		var plus = StandIn.Place<plusattribtn>("plusluck");
+		plus.attributenr = 6;
+		var minus = StandIn.Place<minusattribtn>("minusluck");
+		minus.attributenr = 6;
+		gamerdata.storyline = 10;
+		foreach (int i in Enumerable.Range(0, 4)) Game.Click(plus);
+		Assert.Equal((0, 4), (gamerdata.attributept, gamerdata.luckpt));
+		Assert.Equal((11, 12), (gamerdata.storyline, gamerdata.researchpoints)); // the quest step pays 2
+		Game.Click(minus);
+		Assert.Equal(("1", "3"), (labels.attributelabel.text, labels.lucklabel.text));
+
+		gamerdata.intelligencept = 9;
+		gamerdata.gamerexp = gamerdata.exptolevel;
+		StandIn.Frame(0.05f);
+		Assert.Equal(1, gamerdata.gamerlevel); // exp must exceed the need
+		gamerdata.gamerexp = gamerdata.exptolevel + 1;
+		StandIn.Frame(0.05f);
+		Assert.Equal((2, 1 + 9 / 3 + 3, 8, 0), (gamerdata.gamerlevel, gamerdata.attributept, gamerdata.exptolevel, gamerdata.gamerexp));
+		Assert.True(news.gameObject.activeSelf);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void SleepEndsTheDayAndTheBillsComeDue()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		WithNews(master);
+		var sleep = StandIn.Place<gamersleep>("bed");
+		sleep.gameObject.SetActive(false);
+		GameObject.Find("Character").GetComponent<gamerchar>().bedchar = sleep.gameObject;
+		var food = StandIn.Place<foodselectbtn>("food3");
+		food.foodtyp = 3;
+		var net = StandIn.Place<internetpickbtn>("internet2");
+		net.internettyp = 2;
+		Game.Click(food);
+		Game.Click(net);
+		var economy = StandIn.Place<economymaster>("economy");
+		Assert.Equal("Total costs: $" + (200 + 5 + 300 + 100) + "/week", economy.totalcost.text);
+
+		var down = StandIn.Place<Menutweendown>("menudown");
+		Game.Click(down);
+		Assert.True(down.Gamemenuup.activeSelf);
+		gamerdata.curenergy = 1;
+		Game.Click(StandIn.Place<gotosleepbtn>("sleep"));
+		RunUntil(() => gamerdata.days == 2);
+		Assert.Equal(gamerdata.maxenergy, gamerdata.curenergy);
+		Assert.False(sleep.gameObject.activeSelf);
+
+		var over = StandIn.Place<gameroverbtn>("gameover");
+		over.gameovernr = 2;
+		Game.Click(over);
+		Assert.Equal("mainmenu", StandIn.Scene);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void BillsCyclePaysIncomeThenChargesThenEndsInDebt()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		var news = WithNews(master);
+		var closenews = StandIn.Place<closenewsbtn>("closenews");
+		closenews.closethis = news.gameObject;
+		var next = StandIn.Place<nextdaybtn>("nextday");
+		gamerdata.billsdays = 4;
+		gamerdata.sponsorincome = 40;
+		int credits = gamerdata.credits;
+		Game.Click(next); // day 3 of the cycle: income
+		Assert.Equal(credits + 40, gamerdata.credits);
+		Assert.Equal("40", newsmaster.content);
+		Game.Click(closenews);
+		Game.Click(next); // day 2: the bills are announced
+		Assert.Equal(credits + 40, gamerdata.credits);
+		Game.Click(closenews);
+		Game.Click(next); // day 1: the bills are paid and the cycle restarts
+		Assert.Equal(credits + 40 - gamerdata.totalbills, gamerdata.credits);
+		Assert.Equal(8, gamerdata.billsdays);
+		Assert.False(master.gameover.activeSelf);
+
+		gamerdata.billsdays = 2;
+		gamerdata.credits = -5;
+		Game.Click(closenews);
+		Game.Click(next);
+		Assert.True(master.gameover.activeSelf);
 		Game.NothingLogged();
 	}
 }
