@@ -163,4 +163,139 @@ public class CareerTests
 		Assert.True(master.gameover.activeSelf);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void NewsMagazineAndSponsorOfferReachThePlayer()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		var news = WithNews(master);
+		var walker = StandIn.Place<daywalker>("newswalker");
+		walker.newsmessage = news.gameObject;
+		gamerdata.newswalker = 1;
+		walker.gameObject.SetActive(true);
+		Assert.False(walker.gameObject.activeSelf);
+		Assert.Equal(2, gamerdata.newswalker);
+		Assert.Equal("Breaking News!", news.popuptitle.text);
+		Assert.Contains("just released PRO COMPUTER on the market", news.popuptexten.text);
+		var close = StandIn.Place<closenewsbtn>("closenews");
+		close.closethis = news.gameObject;
+		Game.Click(close);
+		Assert.False(news.gameObject.activeSelf);
+
+		Game.Click(StandIn.Place<gametrendbtn>("magazine"));
+		Assert.Equal("This is the most popular games right now:", news.popuptexten.text.Split('\n')[0]);
+		var icon = StandIn.Place<newsicontex>("icon");
+		icon.iconshownr = 11;
+		icon.gameObject.SetActive(false);
+		icon.gameObject.SetActive(true);
+		Assert.Equal("newsicon14", icon.GetComponent<UITexture>().mainTexture.name);
+		Game.Click(close);
+
+		gamermaster.incomingnews = 1;
+		var offer = StandIn.Place<interactmaster>("interactmessage");
+		Assert.Equal("Sponsorship offer", offer.popuptitle.text);
+		int credits = gamerdata.credits;
+		var yes = StandIn.Place<yesornobtn>("yes");
+		yes.yesorno = 1;
+		Game.Click(yes);
+		Assert.Equal(credits + gamermaster.valuenum1, gamerdata.credits);
+		Assert.Equal(gamermaster.valuenum2, gamerdata.sponsorincome);
+		Assert.Equal("Sponsorship accepted", newsmaster.content);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void StartingPackageAddsTheGameAndMovesTheQuestOn()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		var news = WithNews(master);
+		var quest = StandIn.Place<questmaster>("questwindow");
+		master.questwindow = quest.gameObject;
+		Assert.Equal("Open package", quest.questtext.text);
+		var added = StandIn.Place<gameadded>("paketgame");
+		added.gameObject.SetActive(false);
+		added.gameObject.AddComponent<orderdeliverynr>().ordernummer = 1;
+		var package = StandIn.Place<openthatpackage>("package");
+		package.paketgame = added.gameObject;
+		package.gameObject.SetActive(false);
+		package.gameObject.SetActive(true);
+		StandIn.Frame(0.05f);
+
+		Assert.Equal((1, gamerdata.neutralgame1, 3), (gamerdata.gamesowned, gamerdata.libgame1, gamerdata.popgame1));
+		Assert.Equal((0, 1), (gamerdata.packdelivery, gamerdata.storyline));
+		Assert.Equal("New game added to library!", news.popuptitle.text);
+		Assert.Equal("Stream " + gamerdata.neutralgame1, quest.questtext.text);
+		Assert.Equal(12, gamerdata.researchpoints);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void DeliveredGearIsInstalledOnASpot()
+	{
+		Game.NewCareer();
+		gamerdata.packdelivery = 12;
+		var box = StandIn.Place<orderdeliverynr>("paket12");
+		box.gameObject.SetActive(false);
+		box.ordernummer = 12;
+		var package = StandIn.Place<openthatpackage>("package");
+		package.paket12 = box.gameObject;
+		package.gameObject.SetActive(false);
+		package.gameObject.SetActive(true);
+		Assert.Equal((1, 0, 12), (gamerdata.computer2, gamerdata.packdelivery, gamermaster.extravaluenum10));
+
+		var install = StandIn.Place<openinstallbtn>("install");
+		Game.Click(install);
+		Assert.True(install.On.activeSelf);
+		var setup = StandIn.Place<gearsetupopen>("gearsetup");
+		Assert.True(setup.computers.activeSelf);
+		var spots = StandIn.Place<productspots>("computerspots");
+		spots.productid = 1;
+		spots.gameObject.SetActive(false);
+		spots.gameObject.SetActive(true);
+		Assert.True(spots.spot2.activeSelf);
+		Assert.False(spots.spot3.activeSelf);
+		var item = StandIn.Place<proditembtn>("spot2");
+		item.itemid = 2;
+		Game.Click(item);
+		var gear = StandIn.Place<installgearbtn>("installcomputer");
+		gear.productid = 1;
+		Game.Click(gear);
+		Assert.Equal(2, gamerdata.gear1);
+		var storage = StandIn.Place<storagecontainer>("storage");
+		Assert.True(storage.computer1.activeSelf); // the one taken out goes to storage
+		Assert.False(storage.computer2.activeSelf);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void FinishedQuestStepShowsItsNoticeAndTheNextStep()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		var quest = StandIn.Place<questmaster>("questwindow");
+		master.questwindow = quest.gameObject;
+		var done = StandIn.Place<taskdonetext>("taskdone");
+		done.gameObject.SetActive(false);
+		master.taskdone = done.gameObject;
+		gamerdata.storyline = 2;
+		gamermaster.storytrigger = 1;
+		StandIn.Frame(0.05f);
+		Assert.Equal("Upload VOD after stream", quest.questtext.text);
+		Assert.Equal(12, gamerdata.researchpoints);
+		Assert.True(done.gameObject.activeSelf);
+		StandIn.Run(1.1f);
+		Assert.False(done.gameObject.activeSelf);
+
+		var fold = StandIn.Place<questupdownbtn>("questfold");
+		fold.menu.SetActive(true);
+		questupdownbtn.updownmenu = 0;
+		Game.Click(fold, 0.2f);
+		Assert.Equal(-60f, fold.menu.transform.localPosition.y);
+		Assert.Equal("mmbtn1", fold.GetComponent<UITexture>().mainTexture.name);
+		Game.Click(fold, 0.2f);
+		Assert.Equal(-10f, fold.menu.transform.localPosition.y);
+		Game.NothingLogged();
+	}
 }
