@@ -74,4 +74,85 @@ public class ActivityTests
 		Assert.Equal(0, gamermaster.extravaluenum1);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void ResearchSpendsPointsAndUnlocksTheDashboard()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		var bar = StandIn.Place<researchbar>("researchchar");
+		bar.gameObject.SetActive(false);
+		var character = GameObject.Find("Character").GetComponent<gamerchar>();
+		character.researchchar = bar.gameObject;
+		var research = StandIn.Place<researchmaster>("research");
+		research.gameObject.SetActive(false);
+		var go = StandIn.Place<goresearchbtn>("goresearch");
+		go.researchmain = research.gameObject;
+		gamerdata.curenergy = 9;
+		Game.Click(go);
+		Assert.Equal(30, gamermaster.incomingnews);
+		Assert.False(research.gameObject.activeSelf);
+		gamerdata.curenergy = 30;
+		Game.Click(go);
+		Assert.True(research.gameObject.activeSelf);
+		Assert.Equal("Stream Channel Dashboard", research.rcategory1.text);
+
+		gamerdata.storyline = 16;
+		var start = StandIn.Place<startresearchbtn>("research1");
+		start.researchnr = 1;
+		Game.Click(start);
+		Assert.Equal((0, 2, 1), (gamerdata.researchpoints, gamerdata.researchstep1, gamerdata.dashboard));
+		Assert.True(bar.gameObject.activeSelf);
+		RunUntil(() => !bar.gameObject.activeSelf);
+		Assert.StartsWith("You have unlocked stream dashboard!!", newsmaster.content);
+		Assert.Equal(17, gamerdata.storyline);
+
+		Game.Click(start); // the next step costs 20 points
+		Assert.Equal(2, gamerdata.researchstep1);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void ExerciseAndTelevisionEndInTheShower()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		var character = GameObject.Find("Character").GetComponent<gamerchar>();
+		var shower = StandIn.Place<shower>("shower");
+		shower.gameObject.SetActive(false);
+		var training = StandIn.Place<Exercise>("traintoon");
+		training.gameObject.SetActive(false);
+		training.traintoon = training.gameObject;
+		training.shower = shower.gameObject;
+		StandIn.Place<stopexercise>("stopexercise");
+		gamerdata.curenergy = 30;
+		int endurance = gamerdata.endurancept;
+		training.gameObject.SetActive(true);
+		RunUntil(() => !training.gameObject.activeSelf, 120f);
+		Assert.True(gamerdata.endurancept > endurance);
+		Assert.True(shower.gameObject.activeSelf);
+		StandIn.Run(6.5f);
+		Assert.True(character.mybodytoon.activeSelf);
+		shower.gameObject.SetActive(false);
+
+		var tv = StandIn.Place<relaxtvbar>("relaxtvchar");
+		tv.gameObject.SetActive(false);
+		character.relaxtvchar = tv.gameObject;
+		var popup = StandIn.Place<relaxpopup>("relaxpopup");
+		popup.icon = popup.gameObject;
+		var relax = StandIn.Place<startrelaxbtn>("relax");
+		relax.relaxnr = 1;
+		gamerdata.curenergy = 4;
+		Game.Click(relax);
+		Assert.Equal(17, gamermaster.incomingnews);
+		gamerdata.curenergy = 20;
+		gamerdata.curmorale = 0;
+		Game.Click(relax);
+		Assert.True(tv.gameObject.activeSelf);
+		RunUntil(() => !tv.gameObject.activeSelf);
+		Assert.Equal(15, gamerdata.curenergy);
+		Assert.True(gamerdata.curmorale >= Math.Min(25, gamerdata.maxmorale));
+		Assert.False(popup.gameObject.activeSelf);
+		Game.NothingLogged();
+	}
 }
