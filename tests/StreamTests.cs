@@ -1,0 +1,74 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+public class StreamTests
+{
+	static void RunUntil(Func<bool> done, float seconds = 120f)
+	{
+		for (float t = 0; t < seconds && !done(); t += 0.05f) StandIn.Frame(0.05f);
+		Assert.True(done());
+	}
+
+	/// <summary>A new career with its starting game in the library and the stream screen placed, off.</summary>
+	static streamhappenings StreamScreen(out streamsummary summary)
+	{
+		Game.NewCareer();
+		Game.CareerScene();
+		gamerdata.gamesowned = 1;
+		gamerdata.libgame1 = gamerdata.neutralgame1;
+		gamerdata.popgame1 = 3;
+		var stream = StandIn.Place<streamhappenings>("stream");
+		stream.gameObject.SetActive(false);
+		summary = StandIn.Place<streamsummary>("streamend");
+		summary.gameObject.SetActive(false);
+		stream.streamend = summary.gameObject;
+		return stream;
+	}
+
+	[Fact]
+	public void StreamRunsUntilTheEnergyIsSpentThenSumsUp()
+	{
+		var stream = StreamScreen(out var summary);
+		var pick = StandIn.Place<streamcatmain>("streamcategories");
+		var main = StandIn.Place<streammain>("streammain");
+		var game = StandIn.Place<streamgamebtn>("game1");
+		game.gamenumber = 1;
+		Game.Click(game);
+		var type = StandIn.Place<pickstreamtype>("review");
+		type.typenumber = 2;
+		Game.Click(type);
+		Assert.Equal((gamerdata.libgame1, "Review", 1), (newsmaster.content, newsmaster.content2, gamermaster.valuenum15));
+		Assert.Equal(gamerdata.libgame1, main.selectgame.text);
+		var start = StandIn.Place<startstreambtn>("startstream");
+		start.myInputField.GetComponent<UIInput>().value = "First stream!";
+		start.openthis = stream.gameObject;
+		gamerdata.storyline = 1;
+		gamerdata.curenergy = 10;
+		int followers = gamerdata.streamfollowers;
+		Game.Click(start);
+		Assert.Equal(2, gamerdata.storyline);
+		Assert.Equal("Playing: " + gamerdata.libgame1, stream.streambartext.text);
+		RunUntil(() => !stream.gameObject.activeSelf);
+		Assert.True(summary.gameObject.activeSelf);
+		Assert.Equal("First stream!", summary.vodname.text);
+		Assert.True(gamerdata.streamsubs >= 1);
+		Assert.True(gamerdata.streamviews >= 60);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void StreamWithAFollowerBaseOfExactlyHundredEnds()
+	{
+		var stream = StreamScreen(out _);
+		gamermaster.valuenum15 = 1;
+		UnityEngine.Random.InitState(3);
+		int roll = UnityEngine.Random.Range(7, 20); // the stream's first draw divides the followers
+		UnityEngine.Random.InitState(3);
+		gamerdata.streamfollowers = 100 * roll;
+		gamerdata.curenergy = 30;
+		stream.gameObject.SetActive(true);
+		RunUntil(() => !stream.gameObject.activeSelf);
+		Game.NothingLogged();
+	}
+}
