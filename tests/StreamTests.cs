@@ -71,4 +71,40 @@ public class StreamTests
 		RunUntil(() => !stream.gameObject.activeSelf);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void UploadedVodShowsOnTheChannelAndTheDashboardStylesIt()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		gamerdata.nickname = "Vee";
+		gamerdata.storyline = 2;
+		newsmaster.content8 = "My first run";
+		newsmaster.content = "Pixel Quest";
+		Game.Click(StandIn.Place<uploadvodbtn>("upload"));
+		Assert.Equal((1, "My first run", "Pixel Quest"), (gamerdata.totalvods, gamerdata.vodname1, gamerdata.vodgame1));
+		Assert.Equal(3, gamerdata.storyline); // graphtriggonupload moved the quest on
+		var channel = StandIn.Place<streamchannel>("channel");
+		Assert.Equal("My first run", channel.vodname1.text);
+		var passive = StandIn.Place<showpassivevod>("passivevod");
+		Assert.Equal("My first run", passive.videoname.text);
+
+		var type = StandIn.Place<pickchanneltype>("review");
+		type.typenumber = 2;
+		Game.Click(type);
+		var logo = StandIn.Place<dashbtn>("customlogo");
+		logo.dashnummer = 2;
+		Game.Click(logo);
+		var color = StandIn.Place<dashbtn>("color3");
+		color.dashnummer = 5;
+		Game.Click(color);
+		var dashboard = StandIn.Place<dashboardmain>("dashboard");
+		Assert.Equal("Channel type: Review", dashboard.channeltype.text);
+		Assert.True(dashboard.customlogomark.activeSelf);
+		Assert.True(dashboard.customlogo3.activeSelf);
+		Assert.Equal("Vee", dashboard.customlogonamn3.text);
+		var top = StandIn.Place<topstreamlist>("toplist");
+		Assert.NotEqual("", top.topnick1.text);
+		Game.NothingLogged();
+	}
 }
