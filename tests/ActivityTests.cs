@@ -13,8 +13,7 @@ public class ActivityTests
 	/// <summary>The Character's work bars: the object its startwork flag shows.</summary>
 	static T WorkBars<T>() where T : MonoBehaviour
 	{
-		var bars = StandIn.Place<T>("workbars");
-		bars.gameObject.SetActive(false);
+		var bars = StandIn.Place<T>("workbars", false);
 		GameObject.Find("Character").GetComponent<gamerchar>().workbars = bars.gameObject;
 		return bars;
 	}
@@ -80,12 +79,10 @@ public class ActivityTests
 	{
 		Game.NewCareer();
 		var master = Game.CareerScene();
-		var bar = StandIn.Place<researchbar>("researchchar");
-		bar.gameObject.SetActive(false);
+		var bar = StandIn.Place<researchbar>("researchchar", false);
 		var character = GameObject.Find("Character").GetComponent<gamerchar>();
 		character.researchchar = bar.gameObject;
-		var research = StandIn.Place<researchmaster>("research");
-		research.gameObject.SetActive(false);
+		var research = StandIn.Place<researchmaster>("research", false);
 		var go = StandIn.Place<goresearchbtn>("goresearch");
 		go.researchmain = research.gameObject;
 		gamerdata.curenergy = 9;
@@ -118,10 +115,8 @@ public class ActivityTests
 		Game.NewCareer();
 		var master = Game.CareerScene();
 		var character = GameObject.Find("Character").GetComponent<gamerchar>();
-		var shower = StandIn.Place<shower>("shower");
-		shower.gameObject.SetActive(false);
-		var training = StandIn.Place<Exercise>("traintoon");
-		training.gameObject.SetActive(false);
+		var shower = StandIn.Place<shower>("shower", false);
+		var training = StandIn.Place<Exercise>("traintoon", false);
 		training.traintoon = training.gameObject;
 		training.shower = shower.gameObject;
 		StandIn.Place<stopexercise>("stopexercise");
@@ -135,8 +130,7 @@ public class ActivityTests
 		Assert.True(character.mybodytoon.activeSelf);
 		shower.gameObject.SetActive(false);
 
-		var tv = StandIn.Place<relaxtvbar>("relaxtvchar");
-		tv.gameObject.SetActive(false);
+		var tv = StandIn.Place<relaxtvbar>("relaxtvchar", false);
 		character.relaxtvchar = tv.gameObject;
 		var popup = StandIn.Place<relaxpopup>("relaxpopup");
 		popup.icon = popup.gameObject;

@@ -14,8 +14,7 @@ public class CareerTests
 	/// <summary>The game scene with the news popup that gamermaster shows.</summary>
 	static newsmaster WithNews(gamermaster master)
 	{
-		var news = StandIn.Place<newsmaster>("newsmessage");
-		news.gameObject.SetActive(false);
+		var news = StandIn.Place<newsmaster>("newsmessage", false);
 		master.newsmessage = news.gameObject;
 		return news;
 	}
@@ -104,8 +103,7 @@ public class CareerTests
 		Game.NewCareer();
 		var master = Game.CareerScene();
 		WithNews(master);
-		var sleep = StandIn.Place<gamersleep>("bed");
-		sleep.gameObject.SetActive(false);
+		var sleep = StandIn.Place<gamersleep>("bed", false);
 		GameObject.Find("Character").GetComponent<gamerchar>().bedchar = sleep.gameObject;
 		var food = StandIn.Place<foodselectbtn>("food3");
 		food.foodtyp = 3;
@@ -214,8 +212,7 @@ public class CareerTests
 		var quest = StandIn.Place<questmaster>("questwindow");
 		master.questwindow = quest.gameObject;
 		Assert.Equal("Open package", quest.questtext.text);
-		var added = StandIn.Place<gameadded>("paketgame");
-		added.gameObject.SetActive(false);
+		var added = StandIn.Place<gameadded>("paketgame", false);
 		added.gameObject.AddComponent<orderdeliverynr>().ordernummer = 1;
 		var package = StandIn.Place<openthatpackage>("package");
 		package.paketgame = added.gameObject;
@@ -236,8 +233,7 @@ public class CareerTests
 	{
 		Game.NewCareer();
 		gamerdata.packdelivery = 12;
-		var box = StandIn.Place<orderdeliverynr>("paket12");
-		box.gameObject.SetActive(false);
+		var box = StandIn.Place<orderdeliverynr>("paket12", false);
 		box.ordernummer = 12;
 		var package = StandIn.Place<openthatpackage>("package");
 		package.paket12 = box.gameObject;
@@ -276,8 +272,7 @@ public class CareerTests
 		var master = Game.CareerScene();
 		var quest = StandIn.Place<questmaster>("questwindow");
 		master.questwindow = quest.gameObject;
-		var done = StandIn.Place<taskdonetext>("taskdone");
-		done.gameObject.SetActive(false);
+		var done = StandIn.Place<taskdonetext>("taskdone", false);
 		master.taskdone = done.gameObject;
 		gamerdata.storyline = 2;
 		gamermaster.storytrigger = 1;

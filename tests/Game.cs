@@ -23,6 +23,7 @@ static class Game
 		StandIn.Keys.Clear();
 		Time.timeScale = 1f;
 		Time.time = 0f;
+		gamermaster.gametrigger = gamermaster.storytrigger = gamermaster.incomingnews = 0;
 		UnityEngine.Random.InitState(7);
 	}
 

@@ -18,14 +18,12 @@ public class MatchTests
 	{
 		gamerdata.gamepick1 = gametype;
 		gamermaster.gameplayed = 0;
-		var lobby = StandIn.Place<pregamemaster>("lobby");
-		lobby.gameObject.SetActive(false);
+		var lobby = StandIn.Place<pregamemaster>("lobby", false);
 		var play = StandIn.Place<playbtn>("play");
 		play.openlobby = lobby.gameObject;
 		Game.Click(play);
 		var character = StandIn.Place<gamerchar>("Character");
-		var bar = StandIn.Place<gamerbar>("progressbar");
-		bar.gameObject.SetActive(false);
+		var bar = StandIn.Place<gamerbar>("progressbar", false);
 		var board = StandIn.Place<simgameteam>("fullgamesim");
 		character.progressbar = bar.gameObject;
 		character.fullgamesim = board.gameObject;
@@ -69,7 +67,56 @@ public class MatchTests
 	public void RankedMatchPlaysThreePhasesToAResult()
 	{
 		Game.NewCareer();
-		Assert.Contains(PlayMatch(1), new[] { 1, 2 });
+		var after = StandIn.Place<aftergamemaster>("gameinfo", false);
+		int result = PlayMatch(1);
+		Assert.Contains(result, new[] { 1, 2 });
+		GameObject.Find("Character").GetComponent<gamerchar>().gameinfo = after.gameObject;
+		Game.Click(StandIn.Place<aftergamebtn>("continue"));
+		Assert.True(after.gameObject.activeSelf);
+		Assert.Equal(1, result == 1 ? gamerdata.totalwins : gamerdata.totallosses);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void LeavingARankedMatchCostsRankAndMorale()
+	{
+		Game.NewCareer();
+		PlaceMatch(1);
+		var fast = StandIn.Place<matchspeedbtn>("speed3");
+		fast.speednr = 3;
+		Game.Click(fast);
+		Assert.Equal(5f, Time.timeScale);
+		Assert.Equal("speed3b", fast.GetComponent<UITexture>().mainTexture.name);
+		int rank = gamerdata.gamerank, morale = gamerdata.curmorale;
+		var leave = StandIn.Place<leavelobbybtn>("leave");
+		Game.Click(leave);
+		Assert.Equal(1f, Time.timeScale);
+		Assert.Equal((rank + 10, morale - 5, 4), (gamerdata.gamerank, gamerdata.curmorale, gamermaster.incomingnews));
+		Assert.False(leave.closegame.activeSelf);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void CompetitiveGameIsPickedNamedAndGivenARole()
+	{
+		Game.NewCareer();
+		StandIn.Place<pickesportstart>("pickesport");
+		var pick = StandIn.Place<selectesportbtn>("fps");
+		pick.picknr = 2;
+		Game.Click(pick);
+		var name = StandIn.Place<nameesportbtn>("name");
+		name.myInputField.GetComponent<UIInput>().value = "Strike Zone";
+		Game.Click(name);
+		Assert.Equal(("Strike Zone", "Strike Zone", 1, 5), (gamerdata.esportname, gamerdata.libgame1, gamerdata.esportlib, gamerdata.popgame1));
+		Assert.Equal("NAME FPS", name.esportx.text);
+		var roles = StandIn.Place<rolemaster>("roles");
+		Assert.True(roles.game2.activeSelf);
+		var role = StandIn.Place<pickrolebtn>("sniper");
+		role.rolenr = 2;
+		Game.Click(role);
+		Assert.Equal((2, "Sniper"), (gamerdata.roletype, gamerdata.rolename));
+		var strategy = StandIn.Place<strategymaster>("strategies");
+		Assert.NotEqual("", strategy.strategy1titel.text);
 		Game.NothingLogged();
 	}
 

@@ -8,13 +8,6 @@ using Xunit;
 
 public class MenuTests
 {
-	static T Hidden<T>(string name) where T : MonoBehaviour
-	{
-		var script = StandIn.Place<T>(name);
-		script.gameObject.SetActive(false);
-		return script;
-	}
-
 	/// <summary>A profile on disk, as closeoptionsbt or a save writes it.</summary>
 	static void Profile(float sound, int music, int autosave, int days1 = 0)
 	{
@@ -138,7 +131,7 @@ public class MenuTests
 		saveslotinfo.savenumber = 3;
 		gamerdata.nickname = "Keeper";
 		gamerdata.credits = 321;
-		var saving = Hidden<savedtext>("saved");
+		var saving = StandIn.Place<savedtext>("saved", false);
 		var save = StandIn.Place<settingsbtns>("save");
 		save.settingsnr = 1;
 		save.openthis = saving.gameObject;
@@ -154,7 +147,7 @@ public class MenuTests
 
 		saveslotinfo.autosavesetup = 1;
 		var master = Game.CareerScene();
-		var autosave = Hidden<autosavetext>("autosave");
+		var autosave = StandIn.Place<autosavetext>("autosave", false);
 		master.autosavetext = autosave.gameObject;
 		gamermaster.gametrigger = 2;
 		StandIn.Frame(0.05f);

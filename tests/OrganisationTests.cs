@@ -13,23 +13,16 @@ public class OrganisationTests
 		Game.Click(found);
 	}
 
-	static T Hidden<T>(string name) where T : MonoBehaviour
-	{
-		var script = StandIn.Place<T>(name);
-		script.gameObject.SetActive(false);
-		return script;
-	}
-
 	[Fact]
 	public void DaysFinishTasksAndBringTeamsBackFromTournaments()
 	{
 		Found();
 		var walker = StandIn.Place<managerwalker>("managerwalker");
-		var complete = Hidden<completetaskbtn>("completetask1");
+		var complete = StandIn.Place<completetaskbtn>("completetask1", false);
 		complete.tasknr = 1;
 		walker.completetask1 = complete.gameObject;
-		var result = Hidden<gettourresults>("tourresults");
-		var open = Hidden<opentourresult>("tourresult1");
+		var result = StandIn.Place<gettourresults>("tourresults", false);
+		var open = StandIn.Place<opentourresult>("tourresult1", false);
 		open.tournumber = 1;
 		open.openthis = result.gameObject;
 		walker.tourresult1 = open.gameObject;

@@ -83,8 +83,7 @@ public class ShopTests
 	public void ServicesRepairCleanAndPoisonTheRats()
 	{
 		Game.NewCareer();
-		var rats = StandIn.Place<ratcatcher>("ratpoison");
-		rats.gameObject.SetActive(false);
+		var rats = StandIn.Place<ratcatcher>("ratpoison", false);
 		var buy = StandIn.Place<buyservicebtn>("rats");
 		buy.productid = 3;
 		buy.costs = 50;

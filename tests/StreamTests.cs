@@ -18,8 +18,7 @@ public class StreamTests
 		gamerdata.gamesowned = 1;
 		gamerdata.libgame1 = gamerdata.neutralgame1;
 		gamerdata.popgame1 = 3;
-		var stream = StandIn.Place<streamhappenings>("stream");
-		stream.gameObject.SetActive(false);
+		var stream = StandIn.Place<streamhappenings>("stream", false);
 		summary = StandIn.Place<streamsummary>("streamend");
 		summary.gameObject.SetActive(false);
 		stream.streamend = summary.gameObject;
