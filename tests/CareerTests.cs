@@ -293,4 +293,30 @@ public class CareerTests
 		Assert.Equal(-10f, fold.menu.transform.localPosition.y);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void LocalEventEndsAndTheDayGoesOn()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		StandIn.Place<localevenmain>("localevenmain");
+		var inevent = StandIn.Place<localevent>("localevent", false);
+		inevent.jobwindow = inevent.gameObject;
+		master.localevent = inevent.gameObject;
+		var start = StandIn.Place<starteventbtn>("startevent");
+		gamerdata.curenergy = 20;
+		Game.Click(start, 1.1f);
+		Assert.Equal(1, gamermaster.menulock);
+		Assert.True(inevent.gameObject.activeSelf);
+		Assert.False(master.gameroom.activeSelf);
+		RunUntil(() => !inevent.gameObject.activeSelf, 120f);
+		Assert.True(inevent.shower.activeSelf);
+
+		var down = StandIn.Place<Menutweendown>("menudown");
+		Game.Click(down);
+		Assert.True(down.Gamemenuup.activeSelf);
+		Game.Click(StandIn.Place<nextdaybtn>("nextday"));
+		Assert.Equal(2, gamerdata.days);
+		Game.NothingLogged();
+	}
 }
