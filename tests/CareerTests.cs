@@ -319,4 +319,65 @@ public class CareerTests
 		Assert.Equal(2, gamerdata.days);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void ProfileStatusTrophiesAndTopBarShowTheGamer()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		gamerdata.nickname = "Zed";
+		gamerdata.storyline = 9;
+		gamerdata.gamertrophy1 = 1;
+		gamerdata.curmorale = 35;
+		var profile = StandIn.Place<profilemaster>("profile");
+		StandIn.Frame(0.05f);
+		Assert.Equal("Zed", profile.nickname.text);
+		Assert.Equal(10, gamerdata.storyline);
+		Assert.Equal(gamerdata.attributept.ToString(), profile.attributes.text);
+		var trophies = StandIn.Place<trophymaster>("trophies");
+		Assert.True(trophies.trophy1.activeSelf);
+		Assert.False(trophies.trophy2.activeSelf);
+		gamermaster.feelingmode = 1;
+		var status = StandIn.Place<statuswindow>("status");
+		Assert.Equal(("Zed", "Inspired"), (status.mynick.text, status.statustext.text));
+		Assert.Equal("happy3", status.icon.GetComponent<UITexture>().mainTexture.name);
+		var top = StandIn.Place<topuimaster>("topui");
+		StandIn.Frame(0.05f);
+		Assert.Equal(("$500", gamerdata.curenergy + "/" + gamerdata.maxenergy), (top.credits.text, top.energy.text));
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void HeldDOpensTheDebugMenuWhoseCheatsApply()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		var menu = StandIn.Place<debugmenu>("debugmenu");
+		StandIn.Frame(0.05f);
+		Assert.False(menu.debugmenuon.activeSelf);
+		StandIn.Keys.Add(KeyCode.D);
+		StandIn.Frame(0.05f);
+		Assert.True(menu.debugmenuon.activeSelf);
+		var god = StandIn.Place<debugmasterbtn>("godmode");
+		god.debugid = 2;
+		Game.Click(god);
+		Assert.Equal((90000, 100, "GODMODE ON"), (gamerdata.credits, gamerdata.attributept, newsmaster.content));
+		Assert.True(master.newsmessage.activeSelf);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void OrganisationIsBoughtForAMillion()
+	{
+		Game.NewCareer();
+		var buy = StandIn.Place<goendgamebtn>("endgame");
+		gamerdata.credits = 999999;
+		Game.Click(buy);
+		Assert.True(buy.notenough.activeSelf);
+		Assert.Null(StandIn.Scene);
+		gamerdata.credits = 1000000;
+		Game.Click(buy);
+		Assert.Equal((200000, 15, 3, "ending"), (gamerdata.credits, gamerdata.streamlvl, gamermaster.loadcontroler, StandIn.Scene));
+		Game.NothingLogged();
+	}
 }
