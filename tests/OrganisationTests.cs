@@ -55,4 +55,69 @@ public class OrganisationTests
 		Assert.Equal(1, gamermaster.extravaluenum15);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void FoundingNamesTheTeamAndThePerkWelcomesTheOwner()
+	{
+		Found("Nova Squad", "NOV");
+		Assert.Equal(("Nova Squad", "[NOV]", 1, "MOBA"), (gamerdata.myteamname, gamerdata.teamname, gamerdata.gamepick1, gamerdata.esportname));
+		Assert.Equal((0, 0), (gamerdata.streamfollowers, gamerdata.bonusenergy));
+		var walker = StandIn.Place<managerwalker>("managerwalker");
+		var news = StandIn.Place<newsmaster>("newsmessage", false);
+		walker.newsmessage = news.gameObject;
+		var perk = StandIn.Place<teamperkchooser>("travelagent");
+		perk.perknr = 4;
+		Game.Click(perk);
+		Assert.Equal("Welcome to your gaminghouse!!", news.popuptitle.text);
+		Assert.Contains("Nova Squad", news.popuptexten.text);
+		var shown = StandIn.Place<perkchoicemain>("perk");
+		Assert.Equal("Travel agent", shown.perktitel.text);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void SpeedButtonsPauseAndHurryTheDays()
+	{
+		Found();
+		StandIn.Place<managerwalker>("managerwalker");
+		var top = StandIn.Place<managertopui>("topui");
+		var pause = StandIn.Place<speedbtn>("pause");
+		pause.speednr = 4;
+		var fast = StandIn.Place<speedbtn>("fast");
+		fast.speednr = 3;
+		int day = gamerdata.days;
+		Game.Click(pause);
+		StandIn.Run(10f);
+		Assert.Equal(day, gamerdata.days);
+		Assert.True(pause.paused.activeSelf);
+		Game.Click(fast);
+		StandIn.Run(3f);
+		Assert.Equal(day + 5, gamerdata.days);
+		Assert.Equal(("" + (day + 5), "Nova Squad"), (top.day.text, top.organisation.text));
+
+		var open = StandIn.Place<tycoonmenuopen>("room1");
+		open.menunr = 3;
+		Game.Click(open);
+		Assert.Equal(1, gamermaster.valuenum1);
+		Assert.True(open.esportroomui.activeSelf);
+		Assert.False(open.hoverstorage.activeSelf);
+		var back = StandIn.Place<tycoonbackbtn>("back");
+		back.thisroomui = open.esportroomui;
+		Game.Click(back);
+		Assert.False(open.esportroomui.activeSelf);
+		Assert.True(back.hoverstorage.activeSelf);
+		var down = StandIn.Place<tycoonmenudown>("menudown");
+		Game.Click(down);
+		Assert.True(down.Gamemenuup.activeSelf);
+		var up = StandIn.Place<tycoonmenuup>("menuup");
+		Game.Click(up);
+		Assert.True(up.Gamemenudown.activeSelf);
+		gamerdata.gamerexp = 2;
+		var gear = StandIn.Place<tycoongear>("room1keyboard", false);
+		gear.roomid = 1;
+		gear.gearid = 2;
+		gear.gameObject.SetActive(true);
+		Assert.Equal("keyboard2", gear.GetComponent<UITexture>().mainTexture.name);
+		Game.NothingLogged();
+	}
 }
