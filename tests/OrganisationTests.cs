@@ -120,4 +120,44 @@ public class OrganisationTests
 		Assert.Equal("keyboard2", gear.GetComponent<UITexture>().mainTexture.name);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void GamingRoomIsBuiltThenGivenAGame()
+	{
+		Found();
+		var builder = StandIn.Place<managerbuilder>("buildings");
+		Assert.True(builder.esportroom1btn.activeSelf);
+		var expand = StandIn.Place<expandbtn>("expandroom1");
+		expand.buildingnr = 1;
+		expand.thisbutton = builder.esportroom1btn;
+		int credits = gamerdata.credits;
+		Game.Click(expand);
+		Assert.Equal((credits - 30000, 1), (gamerdata.credits, gamerdata.bonusenergy));
+		Assert.Equal("Gaming room complete!", newsmaster.content);
+		builder.gameObject.SetActive(false);
+		builder.gameObject.SetActive(true);
+		Assert.True(builder.esportroom1x.activeSelf);
+		Assert.False(builder.esportroom1btn.activeSelf);
+
+		var walker = StandIn.Place<managerwalker>("managerwalker");
+		var icon = StandIn.Place<teamesporttex>("room1game", false);
+		icon.textype = 2;
+		walker.reloadroomui = icon.gameObject;
+		gamermaster.valuenum1 = 1; // room 1 is open
+		var other = StandIn.Place<teamroomgame>("othergame");
+		other.choicenr = 2;
+		Game.Click(other);
+		Assert.True(other.esportpicker.activeSelf);
+		var fps = StandIn.Place<selectplayergame>("fps");
+		fps.picknr = 2;
+		Game.Click(fps);
+		Assert.Equal((2, 2), (gamerdata.streamfollowers, gamermaster.valuenum2));
+		var name = StandIn.Place<teamnameesport>("name");
+		name.myInputField.GetComponent<UIInput>().value = "Strike Zone";
+		Game.Click(name);
+		Assert.Equal(("Strike Zone", "NAME FPS", 0), (gamerdata.libgame1, name.esportx.text, gamermaster.storytrigger));
+		Assert.True(icon.gameObject.activeSelf);
+		Assert.Equal("gametyp2", icon.GetComponent<UITexture>().mainTexture.name);
+		Game.NothingLogged();
+	}
 }
