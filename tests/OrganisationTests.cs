@@ -160,4 +160,48 @@ public class OrganisationTests
 		Assert.Equal("gametyp2", icon.GetComponent<UITexture>().mainTexture.name);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void RoomIsStaffedWithATeamAndAManagerThenKicked()
+	{
+		Found();
+		gamerdata.bonusenergy = 1; // gaming room 1 built
+		gamerdata.streamfollowers = 1; // playing MOBA
+		gamermaster.valuenum1 = 1;
+		gamerdata.painting7 = 1; // the player scout perk
+		gamerdata.credits = 100000;
+		var look = StandIn.Place<lookforrecmain>("lookforrecruits");
+		Assert.True(look.spotsready.activeSelf);
+		var recruit = StandIn.Place<recruitteammain>("recruitteam");
+		Assert.True(recruit.recruitready.activeSelf);
+		Assert.Equal(11, gamermaster.extravaluenum10);
+
+		var team = StandIn.Place<teambuybtn>("recruit1", false);
+		team.recruitnummer = 1;
+		team.gameObject.SetActive(true);
+		Game.Click(team);
+		Assert.Equal((1, 1, team.recruitname1.text), (gamerdata.webcam3, gamerdata.rankpoint, gamerdata.libgame6));
+		int salary = gamerdata.neutralrank3;
+		Assert.True(salary > 0);
+
+		var manager = StandIn.Place<recruitmanagerbtn>("manager1", false);
+		manager.recruitnummer = 1;
+		manager.gameObject.SetActive(true);
+		Game.Click(manager);
+		Assert.True(gamerdata.skillpt > 0);
+		Assert.EndsWith("Manager recruited!", newsmaster.content);
+		Game.Click(StandIn.Place<kickmanagerbtn>("kickmanager"));
+		Assert.Equal(0, gamerdata.skillpt);
+
+		var kick = StandIn.Place<kickteambtn>("kickteam");
+		var confirm = StandIn.Place<realkickbtn>("realkick", false);
+		kick.confirmkick = confirm.gameObject;
+		Game.Click(kick);
+		Assert.True(confirm.gameObject.activeSelf);
+		Assert.Equal("KICK TEAM?", confirm.player1text.text);
+		int credits = gamerdata.credits;
+		Game.Click(confirm);
+		Assert.Equal((0, credits - salary, 60), (gamerdata.rankpoint, gamerdata.credits, gamermaster.incomingnews));
+		Game.NothingLogged();
+	}
 }
