@@ -204,4 +204,48 @@ public class OrganisationTests
 		Assert.Equal((0, credits - salary, 60), (gamerdata.rankpoint, gamerdata.credits, gamermaster.incomingnews));
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void RoomScheduleTrainsTheTeamOrWinsFans()
+	{
+		Found();
+		gamermaster.valuenum1 = 1;
+		gamerdata.streamfollowers = 1; // room 1 plays MOBA
+		gamerdata.rankpoint = 1; // with a team
+		gamerdata.libgame1 = "Lane Wars";
+		gamerdata.neutralrank10 = 1000; // its fans
+		var focus = StandIn.Place<gamersliders>("captain", false);
+		focus.roomchar = 1;
+		focus.teamcaptain = 1;
+		var schedule = StandIn.Place<scheduleteammain>("schedule", false);
+		var fans = StandIn.Place<teamschedulebtn>("fansfocus");
+		fans.schedulenr = 2;
+		fans.reloadbuildings = focus.gameObject;
+		fans.reloadroomui = schedule.gameObject;
+		Game.Click(fans);
+		Assert.Equal(2, gamerdata.webcam3);
+		Assert.True(schedule.activemarker2.activeSelf);
+		StandIn.Run(13f);
+		Assert.True(gamerdata.neutralrank10 >= 1000 + 1000 / 69 + 1);
+		Assert.True(focus.icon2.activeSelf);
+
+		var training = StandIn.Place<teamschedulebtn>("trainingfocus");
+		training.schedulenr = 1;
+		training.reloadbuildings = focus.gameObject;
+		training.reloadroomui = schedule.gameObject;
+		gamerdata.researchstep3 = 10; // synergy
+		Game.Click(training);
+		StandIn.Run(13f);
+		Assert.Equal(11, gamerdata.researchstep3);
+
+		var info = StandIn.Place<teamroominfo>("roominfo");
+		Assert.Equal("" + gamerdata.neutralrank10, info.fansnr.text);
+		var media = StandIn.Place<teammediafans>("mediafans");
+		Assert.Equal(("Lane Wars", gamerdata.neutralrank10 + " registrered fans and followers."), (media.title1.text, media.fans1.text));
+		StandIn.Place<teamroombars>("roombars");
+		StandIn.Place<teamtrainingbar>("trainingbar");
+		StandIn.Place<teamlogmain>("teamlog");
+		StandIn.Frame(0.05f);
+		Game.NothingLogged();
+	}
 }
