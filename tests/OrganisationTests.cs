@@ -248,4 +248,26 @@ public class OrganisationTests
 		StandIn.Frame(0.05f);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void ContractIsRenegotiatedWithTheBonusSlider()
+	{
+		Found();
+		gamermaster.valuenum1 = 1;
+		gamerdata.streamfollowers = 1;
+		gamerdata.neutralrank3 = 2000; // the team's salary
+		var renew = StandIn.Place<teamrenewbtn>("renew");
+		var contract = StandIn.Place<teamcontractmain>("contract", false);
+		renew.gonegotiate = contract.gameObject;
+		Game.Click(renew);
+		Assert.True(contract.gameObject.activeSelf);
+		var slider = StandIn.Place<teamcontractslider>("bonusslider");
+		slider.GetComponent<UISlider>().value = 0.1f;
+		StandIn.Frame(0.05f);
+		StandIn.Frame(0.05f);
+		Assert.Equal("$" + (2000 - 10 * 23) + " /week", contract.salarytext.text);
+		Game.Click(StandIn.Place<negotiatebtn>("negotiate"));
+		Assert.Equal((1770, 10, 1), (gamerdata.neutralrank3, gamerdata.totalvods, gamerdata.vodviews4));
+		Game.NothingLogged();
+	}
 }
