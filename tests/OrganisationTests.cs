@@ -270,4 +270,48 @@ public class OrganisationTests
 		Assert.Equal((1770, 10, 1), (gamerdata.neutralrank3, gamerdata.totalvods, gamerdata.vodviews4));
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void TeamTravelsToATournamentAndComesBackWithAResult()
+	{
+		Found();
+		var walker = StandIn.Place<managerwalker>("managerwalker");
+		gamerdata.bonusenergy = 1;
+		gamerdata.streamfollowers = 1;
+		gamerdata.rankpoint = 1; // room 1 has a team
+		gamerdata.libgame1 = "Lane Wars";
+		gamerdata.computer3 = 1; // sending from room 1
+		gamermaster.gameplayed = 0;
+		StandIn.Place<lookfortourmain>("tours");
+		var feed = StandIn.Place<teamtourfeed>("tourfeed");
+		Assert.NotEqual("", feed.tourname1.text);
+		string cup = feed.tourname1.text;
+		var confirm = StandIn.Place<realsendtourbtn>("realsend", false);
+		var pick = StandIn.Place<sendtourteambtn>("send1");
+		pick.sendtournumber = 1;
+		pick.thison = confirm.gameObject;
+		Game.Click(pick);
+		Assert.True(confirm.gameObject.activeSelf);
+		Assert.StartsWith("Chance to succeed: ", confirm.chance.text);
+		Game.Click(confirm);
+		int days = gamerdata.custombadges;
+		Assert.Equal("Duration: " + days + " days", confirm.duration.text);
+		Assert.InRange(gamerdata.vodviews9, 1, 95); // the chance to win goes with the team
+		var bar = StandIn.Place<showtourbar>("tourbar", false);
+		bar.tournummer = 1;
+		bar.gameObject.SetActive(true);
+
+		var result = StandIn.Place<gettourresults>("tourresults", false);
+		var open = StandIn.Place<opentourresult>("tourresult1", false);
+		open.tournumber = 1;
+		open.openthis = result.gameObject;
+		walker.tourresult1 = open.gameObject;
+		StandIn.Run(3f * days + 0.5f);
+		Assert.True(open.gameObject.activeSelf);
+		Assert.True(bar.GetComponent<UISlider>().value >= 0.99f);
+		Game.Click(open);
+		Assert.EndsWith(cup, result.tourname.text);
+		Assert.True(result.win.activeSelf != result.lose.activeSelf);
+		Game.NothingLogged();
+	}
 }
