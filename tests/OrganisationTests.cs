@@ -314,4 +314,49 @@ public class OrganisationTests
 		Assert.True(result.win.activeSelf != result.lose.activeSelf);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void StaffTaskIsChosenAssignedAndCompleted()
+	{
+		Found();
+		var walker = StandIn.Place<managerwalker>("managerwalker");
+		var builder = StandIn.Place<managerbuilder>("buildings");
+		walker.reloadbuildings = builder.gameObject;
+		gamerdata.perceptionpt = 1; // the administration office
+		gamerdata.painting9 = 1; // with staff
+		var tasks = StandIn.Place<choosetaskmain>("tasks", false);
+		var assign = StandIn.Place<assignlockmain>("assign", false);
+		var expand = StandIn.Place<choosetaskbtn>("expand");
+		expand.categorynr = 1;
+		expand.openthis = tasks.gameObject;
+		Game.Click(expand);
+		Assert.True(tasks.expand.activeSelf);
+		Assert.False(tasks.recruit.activeSelf);
+		assign.gameObject.SetActive(true);
+		Assert.Equal("EXPAND BUILDING", assign.tasktitel.text);
+		Assert.True(assign.assignmyself.activeSelf);
+		Assert.True(assign.assignstaff.activeSelf);
+
+		var staff = StandIn.Place<assigntaskbtn>("assignstaff");
+		staff.staffnr = 2;
+		Game.Click(staff);
+		var task = StandIn.Place<finaltaskbtn>("broadcastcenter");
+		task.taskcategory = 1;
+		task.tasksub = 3;
+		Game.Click(task);
+		Assert.Equal((9, 20), (gamerdata.walkthrough, gamerdata.gear14));
+		Assert.StartsWith("Your administration staff has started", newsmaster.content2);
+
+		var complete = StandIn.Place<completetaskbtn>("completetask2", false);
+		complete.tasknr = 2;
+		complete.reloadbuildings = builder.gameObject;
+		walker.completetask2 = complete.gameObject;
+		StandIn.Run(3f * 20 + 0.5f);
+		Assert.True(complete.gameObject.activeSelf);
+		Game.Click(complete);
+		Assert.Equal((0, 4), (gamerdata.walkthrough, gamerdata.packdelivery));
+		Assert.Equal("Expansion ready", newsmaster.content);
+		Assert.True(builder.broadcastcenterbtn.activeSelf);
+		Game.NothingLogged();
+	}
 }
