@@ -9,7 +9,7 @@ using UnityEngine;
 public class gameshop : MonoBehaviour
 {
 	public static string GameTopic(){
-			string word = "Zombie Space Pirate Ninja Dragon Robot Alien Cowboy Viking Samurai Wizard Knight Vampire Monster Dino Mecha Cyber Shadow Galaxy Jungle Desert Ocean Arctic Volcano Castle Dungeon Haunted Neon Pixel Retro Turbo Hyper Mega Ultra Street Racing Farm Pizza Candy Kitten Puppy Bunny Penguin Goblin Troll Ghost Witch Hero Villain Spy Agent Soldier Tank Jet Rocket Planet Star Moon Sky Storm Thunder Fire Ice Crystal Magic Rune Empire Kingdom Colony City Island Lost Last Final Eternal Dark Crimson Golden Iron Steel Blade Sword Arrow Hammer Skull Bone Toxic Mutant Quantum Atomic Laser Plasma Sonic Drift Skate Surf Snow Crazy Tiny Giant Wild";
+			string word = "Zombie Space Pirate Cosplay Bank DJ Ninja Dragon Robot Alien Cowboy Viking Samurai Wizard Knight Vampire Monster Dino Mecha Cyber Shadow Galaxy Jungle Desert Ocean Arctic Volcano Castle Dungeon Haunted Neon Pixel Retro Turbo Hyper Mega Ultra Street Racing Farm Pizza Candy Kitten Puppy Bunny Penguin Goblin Troll Ghost Witch Hero Villain Spy Agent Soldier Tank Jet Rocket Planet Star Moon Sky Storm Thunder Fire Ice Crystal Magic Rune Empire Kingdom Colony City Island Lost Last Final Eternal Dark Crimson Golden Iron Steel Blade Sword Arrow Hammer Skull Bone Toxic Mutant Quantum Atomic Laser Plasma Sonic Drift Skate Surf Snow Crazy Tiny Giant Wild";
 			string[] parts = word.Split(' ');
 			return parts[(int)UnityEngine.Random.Range(0, parts.Length)].ToString();
 	}

@@ -359,4 +359,62 @@ public class OrganisationTests
 		Assert.True(builder.broadcastcenterbtn.activeSelf);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void BroadcastCenterProducesAShowThatWinsFans()
+	{
+		Found();
+		var walker = StandIn.Place<managerwalker>("managerwalker");
+		gamerdata.libgame1 = "Lane Wars";
+		gamerdata.neutralrank10 = 400; // room 1's fans
+		gamerdata.credits = 5000;
+		var productions = StandIn.Place<broadcastmediabtn>("documentary");
+		productions.prodnr = 1;
+		productions.creditscost = 1000;
+		Game.Click(productions);
+		Assert.True(productions.production1.activeSelf);
+		var start = StandIn.Place<startmediaprodbtn>("meettheplayers");
+		start.prodnr = 1;
+		start.catnr = 1;
+		Game.Click(start);
+		Assert.Equal((1, 30, 1), (gamerdata.speedrun, gamerdata.gear15, gamerdata.painting8));
+		Assert.Contains("Lane Wars gaming room", newsmaster.content2);
+		var complete = StandIn.Place<completetaskbtn>("completetask3", false);
+		complete.tasknr = 3;
+		walker.completetask3 = complete.gameObject;
+		StandIn.Run(3f * 30 + 0.5f);
+		Game.Click(complete);
+		Assert.Equal((0, 400 + 400 / 4 / 3 + 6), (gamerdata.speedrun, gamerdata.neutralrank10));
+		Assert.Equal("Lane Wars documentary done!", newsmaster.content);
+
+		var cosplay = StandIn.Place<funcosplayshowmain>("cosplayshow");
+		Assert.NotEqual("", cosplay.title2.text);
+		Assert.DoesNotContain("Cosplay cosplay", cosplay.title2.text + cosplay.fans2.text);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void MerchandiseIsOrderedAndDeliveredToStorage()
+	{
+		Found();
+		var walker = StandIn.Place<managerwalker>("managerwalker");
+		gamerdata.endurancept = 1; // the storage room
+		gamerdata.painting11 = 1; // with staff
+		gamerdata.painting12 = 20; // products in storage
+		var merch = StandIn.Place<merchandisemain>("merchandise");
+		Assert.Equal(("Nova Squad Clothing", "You have 20 products in storage."), (merch.merchtitle.text, merch.storagetitle.text));
+		var order = StandIn.Place<ordermerchbtn>("order1000");
+		order.prodnr = 1;
+		Game.Click(order);
+		Assert.Equal((1000, 1, 30), (gamerdata.mouse3, gamerdata.tipstricks, gamerdata.computer2));
+		var complete = StandIn.Place<completetaskbtn>("completetask4", false);
+		complete.tasknr = 4;
+		walker.completetask4 = complete.gameObject;
+		StandIn.Run(3f * 30 + 0.5f);
+		Assert.True(complete.gameObject.activeSelf);
+		Game.Click(complete);
+		Assert.Equal((0, 1020, 0), (gamerdata.mouse3, gamerdata.painting12, gamerdata.tipstricks));
+		Assert.Equal("Delivery complete!", newsmaster.content);
+		Game.NothingLogged();
+	}
 }
