@@ -417,4 +417,28 @@ public class OrganisationTests
 		Assert.Equal("Delivery complete!", newsmaster.content);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void MostFansMakeTheOrganisationNumberOneAndEndTheGame()
+	{
+		Found();
+		var ending = StandIn.Place<teamendcutlabel>("endcutscene", false);
+		gamerdata.researchpoints = 10; // fans
+		var ranking = StandIn.Place<esportorganisations>("ranking", false);
+		ranking.endcutscene = ending.gameObject;
+		ranking.gameObject.SetActive(true);
+		Assert.NotEqual("Nova Squad", ranking.topnick1.text);
+		Assert.False(ending.gameObject.activeSelf);
+
+		gamerdata.researchpoints = 2000000000;
+		Time.timeScale = 5f;
+		ranking.gameObject.SetActive(false);
+		ranking.gameObject.SetActive(true);
+		Assert.Equal("Nova Squad", ranking.topnick1.text);
+		Assert.True(ending.gameObject.activeSelf);
+		Assert.False(ranking.gameObject.activeSelf);
+		Assert.Equal((1, 1f), (gamerdata.rankonestream, Time.timeScale));
+		Assert.Equal("Nova Squad IS THE #1 GAMING ORGANIZATION IN THE WORLD!!!", ending.endgametext.text);
+		Game.NothingLogged();
+	}
 }
