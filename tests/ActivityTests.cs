@@ -4,12 +4,6 @@ using Xunit;
 
 public class ActivityTests
 {
-	static void RunUntil(Func<bool> done, float seconds = 60f)
-	{
-		for (float t = 0; t < seconds && !done(); t += 0.05f) StandIn.Frame(0.05f);
-		Assert.True(done());
-	}
-
 	/// <summary>The Character's work bars: the object its startwork flag shows.</summary>
 	static T WorkBars<T>() where T : MonoBehaviour
 	{
@@ -40,7 +34,7 @@ public class ActivityTests
 		int credits = gamerdata.credits;
 		Game.Click(start);
 		Assert.True(work.gameObject.activeSelf);
-		RunUntil(() => !work.gameObject.activeSelf, 120f);
+		Game.RunUntil(() => !work.gameObject.activeSelf, 120f);
 		Assert.True(gamerdata.credits > credits);
 		Assert.Equal(0, (gamerdata.credits - credits) % 100);
 		Assert.True(gamerdata.curenergy < 1);
@@ -62,13 +56,13 @@ public class ActivityTests
 
 		gamerdata.curenergy = 30;
 		Game.Click(promote);
-		RunUntil(() => !bar.gameObject.activeSelf);
+		Game.RunUntil(() => !bar.gameObject.activeSelf);
 		Assert.Equal((1, 10, 35), (gamerdata.extradataslot1, gamerdata.curenergy, gamermaster.incomingnews));
 		Assert.Equal("Promotion complete!", newsmaster.content);
 
 		gamerdata.curenergy = 30;
 		Game.Click(StandIn.Place<startvotepoll>("votepoll"));
-		RunUntil(() => !bar.gameObject.activeSelf);
+		Game.RunUntil(() => !bar.gameObject.activeSelf);
 		Assert.Equal("Vote poll results", newsmaster.content);
 		Assert.Equal(0, gamermaster.extravaluenum1);
 		Game.NothingLogged();
@@ -100,7 +94,7 @@ public class ActivityTests
 		Game.Click(start);
 		Assert.Equal((0, 2, 1), (gamerdata.researchpoints, gamerdata.researchstep1, gamerdata.dashboard));
 		Assert.True(bar.gameObject.activeSelf);
-		RunUntil(() => !bar.gameObject.activeSelf);
+		Game.RunUntil(() => !bar.gameObject.activeSelf);
 		Assert.StartsWith("You have unlocked stream dashboard!!", newsmaster.content);
 		Assert.Equal(17, gamerdata.storyline);
 
@@ -123,7 +117,7 @@ public class ActivityTests
 		gamerdata.curenergy = 30;
 		int endurance = gamerdata.endurancept;
 		training.gameObject.SetActive(true);
-		RunUntil(() => !training.gameObject.activeSelf, 120f);
+		Game.RunUntil(() => !training.gameObject.activeSelf, 120f);
 		Assert.True(gamerdata.endurancept > endurance);
 		Assert.True(shower.gameObject.activeSelf);
 		StandIn.Run(6.5f);
@@ -143,7 +137,7 @@ public class ActivityTests
 		gamerdata.curmorale = 0;
 		Game.Click(relax);
 		Assert.True(tv.gameObject.activeSelf);
-		RunUntil(() => !tv.gameObject.activeSelf);
+		Game.RunUntil(() => !tv.gameObject.activeSelf);
 		Assert.Equal(15, gamerdata.curenergy);
 		Assert.True(gamerdata.curmorale >= Math.Min(25, gamerdata.maxmorale));
 		Assert.False(popup.gameObject.activeSelf);

@@ -1,16 +1,9 @@
-using System;
 using System.Linq;
 using UnityEngine;
 using Xunit;
 
 public class CareerTests
 {
-	static void RunUntil(Func<bool> done, float seconds = 60f)
-	{
-		for (float t = 0; t < seconds && !done(); t += 0.05f) StandIn.Frame(0.05f);
-		Assert.True(done());
-	}
-
 	/// <summary>The game scene with the news popup that gamermaster shows.</summary>
 	static newsmaster WithNews(gamermaster master)
 	{
@@ -119,7 +112,7 @@ public class CareerTests
 		Assert.True(down.Gamemenuup.activeSelf);
 		gamerdata.curenergy = 1;
 		Game.Click(StandIn.Place<gotosleepbtn>("sleep"));
-		RunUntil(() => gamerdata.days == 2);
+		Game.RunUntil(() => gamerdata.days == 2);
 		Assert.Equal(gamerdata.maxenergy, gamerdata.curenergy);
 		Assert.False(sleep.gameObject.activeSelf);
 
@@ -309,7 +302,7 @@ public class CareerTests
 		Assert.Equal(1, gamermaster.menulock);
 		Assert.True(inevent.gameObject.activeSelf);
 		Assert.False(master.gameroom.activeSelf);
-		RunUntil(() => !inevent.gameObject.activeSelf, 120f);
+		Game.RunUntil(() => !inevent.gameObject.activeSelf, 120f);
 		Assert.True(inevent.shower.activeSelf);
 
 		var down = StandIn.Place<Menutweendown>("menudown");

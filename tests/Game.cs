@@ -50,6 +50,13 @@ static class Game
 		return master;
 	}
 
+	/// <summary>Frames of game time until done holds, at most the given seconds.</summary>
+	public static void RunUntil(Func<bool> done, float seconds = 120f)
+	{
+		for (float t = 0; t < seconds && !done(); t += 0.05f) StandIn.Frame(0.05f);
+		Assert.True(done());
+	}
+
 	public static void Click(Component button, float seconds = 0.1f)
 	{
 		StandIn.Send(button.gameObject, "OnClick");

@@ -1,15 +1,8 @@
-using System;
 using UnityEngine;
 using Xunit;
 
 public class MatchTests
 {
-	static void RunUntil(Func<bool> done, float seconds = 120f)
-	{
-		for (float t = 0; t < seconds && !done(); t += 0.05f) StandIn.Frame(0.05f);
-		Assert.True(done());
-	}
-
 	/// <summary>
 	/// The play button opens the lobby, which rolls the teams; then the Character, its progress bar, the
 	/// board that reads the lobby's numbers, and the three setup windows, as the game scene holds them.
@@ -55,11 +48,11 @@ public class MatchTests
 		Game.Click(start);
 		foreach (var window in windows)
 		{
-			RunUntil(() => window.gameObject.activeSelf);
+			Game.RunUntil(() => window.gameObject.activeSelf);
 			Game.Click(window);
 		}
-		RunUntil(() => gamermaster.gameplayed == 1);
-		RunUntil(() => GameObject.Find("progressbar") == null, 1f);
+		Game.RunUntil(() => gamermaster.gameplayed == 1);
+		Game.RunUntil(() => GameObject.Find("progressbar") == null, 1f);
 		return gamermaster.extravaluenum1;
 	}
 

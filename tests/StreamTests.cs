@@ -1,15 +1,8 @@
-using System;
 using UnityEngine;
 using Xunit;
 
 public class StreamTests
 {
-	static void RunUntil(Func<bool> done, float seconds = 120f)
-	{
-		for (float t = 0; t < seconds && !done(); t += 0.05f) StandIn.Frame(0.05f);
-		Assert.True(done());
-	}
-
 	/// <summary>A new career with its starting game in the library and the stream screen placed, off.</summary>
 	static streamhappenings StreamScreen(out streamsummary summary)
 	{
@@ -48,7 +41,7 @@ public class StreamTests
 		Game.Click(start);
 		Assert.Equal(2, gamerdata.storyline);
 		Assert.Equal("Playing: " + gamerdata.libgame1, stream.streambartext.text);
-		RunUntil(() => !stream.gameObject.activeSelf);
+		Game.RunUntil(() => !stream.gameObject.activeSelf);
 		Assert.True(summary.gameObject.activeSelf);
 		Assert.Equal("First stream!", summary.vodname.text);
 		Assert.True(gamerdata.streamsubs >= 1);
@@ -67,7 +60,7 @@ public class StreamTests
 		gamerdata.streamfollowers = 100 * roll;
 		gamerdata.curenergy = 30;
 		stream.gameObject.SetActive(true);
-		RunUntil(() => !stream.gameObject.activeSelf);
+		Game.RunUntil(() => !stream.gameObject.activeSelf);
 		Game.NothingLogged();
 	}
 
