@@ -122,7 +122,7 @@ public class OrganisationTests
 	}
 
 	[Fact]
-	public void GamingRoomIsBuiltThenGivenAGame()
+	public void GamingRoomIsBuilt()
 	{
 		Found();
 		var builder = StandIn.Place<managerbuilder>("buildings");
@@ -138,7 +138,14 @@ public class OrganisationTests
 		builder.gameObject.SetActive(true);
 		Assert.True(builder.esportroom1x.activeSelf);
 		Assert.False(builder.esportroom1btn.activeSelf);
+		Game.NothingLogged();
+	}
 
+	[Fact]
+	public void GamingRoomIsGivenItsGame()
+	{
+		Found();
+		gamerdata.bonusenergy = 1; // gaming room 1 built
 		var walker = StandIn.Place<managerwalker>("managerwalker");
 		var icon = StandIn.Place<teamesporttex>("room1game", false);
 		icon.textype = 2;
