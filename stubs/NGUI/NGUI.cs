@@ -38,7 +38,7 @@ public abstract class UITweener : MonoBehaviour
 
 	protected abstract void Sample(float t);
 
-	protected static T Begin<T>(GameObject go, float duration) where T : UITweener
+	protected static T Begin<T>(GameObject go) where T : UITweener
 	{
 		return go.GetComponent<T>() ?? go.AddComponent<T>();
 	}
@@ -72,7 +72,7 @@ public class TweenPosition : UITweener
 
 	public static TweenPosition Begin(GameObject go, float duration, Vector3 pos)
 	{
-		var tween = Begin<TweenPosition>(go, duration);
+		var tween = Begin<TweenPosition>(go);
 		tween.from = go.transform.localPosition;
 		tween.to = pos;
 		return tween.Play<TweenPosition>(duration);
@@ -86,7 +86,7 @@ public class TweenScale : UITweener
 
 	public static TweenScale Begin(GameObject go, float duration, Vector3 scale)
 	{
-		var tween = Begin<TweenScale>(go, duration);
+		var tween = Begin<TweenScale>(go);
 		tween.from = go.transform.localScale;
 		tween.to = scale;
 		return tween.Play<TweenScale>(duration);
@@ -100,7 +100,7 @@ public class TweenRotation : UITweener
 
 	public static TweenRotation Begin(GameObject go, float duration, Quaternion rot)
 	{
-		var tween = Begin<TweenRotation>(go, duration);
+		var tween = Begin<TweenRotation>(go);
 		tween.from = go.transform.localRotation.eulerAngles;
 		tween.to = rot.eulerAngles;
 		return tween.Play<TweenRotation>(duration);
@@ -114,7 +114,7 @@ public class TweenAlpha : UITweener
 
 	public static TweenAlpha Begin(GameObject go, float duration, float alpha)
 	{
-		var tween = Begin<TweenAlpha>(go, duration);
+		var tween = Begin<TweenAlpha>(go);
 		tween.from = tween.value;
 		tween.to = alpha;
 		return tween.Play<TweenAlpha>(duration);
