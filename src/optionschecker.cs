@@ -6,14 +6,10 @@ public class optionschecker : MonoBehaviour {
 
 	void Start () 
 	{
-		// The profile loads first because both checks below read the values it fills.
+		// The profile loads first because the volume and the check below read the values it fills.
 		GLOptions.LoadOptions();
 
-		if (saveslotinfo.soundvolume == 1.0f) 
-		{
-			AudioListener.pause = true;
-			AudioListener.volume = 0f;
-		}
+		AudioListener.volume = saveslotinfo.soundvolume;
 		
 		// This only hides the music. A value of 0 leaves Music as the scene set it.
 		if (saveslotinfo.musicvolume == 1) 

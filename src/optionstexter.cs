@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Shows exactly one of each on/off pair, using the shared 0 = on, 1 = off setting codes.
+/// Shows exactly one of each on/off pair, from the profile: autosave 1 = on, sound on above volume 0, music 0 = on, 1 = off.
 /// </summary>
 public class optionstexter : MonoBehaviour
 
@@ -35,23 +35,22 @@ public class optionstexter : MonoBehaviour
 
 	{
 		
-		if (saveslotinfo.autosavesetup == 0) {
+		if (saveslotinfo.autosavesetup == 1) {
 		autosaveon.SetActive(true);
 		autosaveoff.SetActive(false);
 		}
 		
-		if (saveslotinfo.autosavesetup == 1) {
+		if (saveslotinfo.autosavesetup == 0) {
 		autosaveoff.SetActive(true);
 		autosaveon.SetActive(false);
 		}	
 		
-		// A slider fraction strictly between 0 and 1 matches neither check.
-		if (saveslotinfo.soundvolume == 0) {
+		if (saveslotinfo.soundvolume > 0) {
 		soundon.SetActive(true);
 		soundoff.SetActive(false);
 		}
 		
-		if (saveslotinfo.soundvolume == 1) {
+		if (saveslotinfo.soundvolume == 0) {
 		soundoff.SetActive(true);
 		soundon.SetActive(false);
 		}	

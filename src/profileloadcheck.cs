@@ -8,11 +8,7 @@ public class profileloadcheck : MonoBehaviour {
 		
 		GLOptions.LoadOptions();
 		
-		// A code of 1 means off; any other value leaves audio untouched.
-		if (saveslotinfo.soundvolume == 1) {
-		AudioListener.pause = true;
-		AudioListener.volume = 0;
-		}
+		AudioListener.volume = saveslotinfo.soundvolume;
 		
 		if (saveslotinfo.musicvolume == 1) {
 		

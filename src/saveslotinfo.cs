@@ -8,7 +8,7 @@ public class saveslotinfo : MonoBehaviour {
 	/// <summary>
 	/// This is a float because the volume slider writes its 0 to 1 fraction here.
 	/// </summary>
-	public static float soundvolume;
+	public static float soundvolume = 1f;
 	public static int autosavesetup;
 	public static int musicvolume;
 

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Loader;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using UnityEngine;
@@ -29,6 +30,15 @@ public class MenuTests
 		Assert.Null(StandIn.Scene);
 		StandIn.Run(1f);
 		Assert.Equal("mainmenu", StandIn.Scene);
+
+		Game.Empty();
+		// A first start, the sound never touched, writes its first profile; the next start reads it.
+		var firstStart = new AssemblyLoadContext("first start", true).LoadFromAssemblyPath(typeof(saveslotinfo).Assembly.Location);
+		firstStart.GetType("GLOptions").GetMethod("SaveOptions", System.Type.EmptyTypes).Invoke(null, null);
+		AudioListener.volume = 0.5f;
+		StandIn.Place<mainmenuload>("first");
+		StandIn.Frame(0.05f);
+		Assert.Equal(1f, AudioListener.volume);
 
 		Game.Empty();
 		Profile(0.3f, 1, 0);
@@ -61,24 +71,27 @@ public class MenuTests
 		var autosave = StandIn.Place<changeoptionsbtn>("autosave");
 		autosave.optionid = 4;
 		var bar = StandIn.Place<soundbarscript>("soundbar");
-		bar.soundbar.GetComponent<UISlider>().value = 1f;
+		bar.soundbar.GetComponent<UISlider>().value = 0.7f;
 		Game.Click(music);
 		Game.Click(autosave);
 		Assert.True(master.checkmutemusic.activeSelf);
 		Assert.True(master.checkautosave.activeSelf);
 		Assert.True(texter.musicoff.activeSelf);
-		Assert.True(texter.soundoff.activeSelf);
+		Assert.True(texter.soundon.activeSelf && texter.autosaveon.activeSelf);
 		Game.Click(StandIn.Place<closeoptionsbt>("close"));
 
 		Game.Empty();
 		saveslotinfo.musicvolume = 0;
+		AudioListener.volume = 1f;
 		var check = StandIn.Place<profileloadcheck>("profileloadcheck");
 		check.Music.SetActive(true);
 		StandIn.Frame(0.05f);
-		Assert.Equal(1, saveslotinfo.autosavesetup);
-		Assert.True(AudioListener.pause);
+		Assert.Equal((1, 0.7f), (saveslotinfo.autosavesetup, AudioListener.volume));
 		Assert.False(check.Music.activeSelf);
-		AudioListener.pause = false;
+		AudioListener.volume = 1f;
+		StandIn.Place<optionschecker>("optionschecker");
+		StandIn.Frame(0.05f);
+		Assert.Equal(0.7f, AudioListener.volume);
 		Game.NothingLogged();
 	}
 
