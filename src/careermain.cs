@@ -51,9 +51,13 @@ public class careermain : MonoBehaviour
             // text from the last time the screen was shown, because billdays is a field.
             if (gamerdata.billsdays == 8)
             {
-                billdays = "in 4 days";
+                billdays = "in 5 days";
             }
             if (gamerdata.billsdays == 7)
+            {
+                billdays = "in 4 days";
+            }
+            if (gamerdata.billsdays == 6)
             {
                 billdays = "in 3 days";
             }
@@ -71,7 +75,7 @@ public class careermain : MonoBehaviour
             }
             if (gamerdata.billsdays == 2)
             {
-                billdays = "in 7 days";
+                billdays = "in 6 days";
             }
             if (gamerdata.billsdays == 1)
             {

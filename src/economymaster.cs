@@ -67,7 +67,7 @@ public class economymaster : MonoBehaviour {
 		
 		// The days and rent labels are set only here, so they stay fixed while the screen stays
 		// open.
-		billsdaysx.text = "Bills inbound in "+gamerdata.billsdays+" days";
+		billsdaysx.text = "Bills inbound in "+(gamerdata.billsdays - 1)+" days";
 
 		totalcost.text = "Total costs: $"+gamerdata.totalbills+"/week";
 

@@ -353,6 +353,7 @@ gamerdata.friendname = "your friend";
 	     	// Starts a new game after character creation. Energy and morale are filled, and the
 	     	// room starts with all damage props shown and no purchased gear.
 	     	if (gametrigger == 1){
+	    mechanics();
 	    gamerdata.curenergy = gamerdata.maxenergy;
 	    gamerdata.curmorale = gamerdata.maxmorale;
 	    topui.SetActive(true);
@@ -530,8 +531,8 @@ gamerdata.friendname = "your friend";
 		newsmessage.SetActive(true);
 		}
 
-		// Bills are deducted only when credits are positive. The cycle then restarts at 8.
-		if (gamerdata.billsdays == 1 && gamerdata.credits > 0){
+		// Bills are deducted only when credits are not below zero. The cycle then restarts at 8.
+		if (gamerdata.billsdays == 1 && gamerdata.credits >= 0){
 		gamerdata.credits -= gamerdata.totalbills;
 		newsmaster.content = "" + gamerdata.totalbills;
 		incomingnews = 11;

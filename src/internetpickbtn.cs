@@ -3,8 +3,8 @@ using UnityEngine;
 public class internetpickbtn : MonoBehaviour {
 	public int internettyp;
 	void OnClick () {
-		// Plan 1 changes only the bill and leaves internetspeed as it was.
 		if(internettyp == 1) {
+			gamerdata.internetspeed = 0;
 			gamerdata.internetbills = 20;
 		}
 		if(internettyp == 2) {

@@ -55,6 +55,7 @@ public class CareerTests
 		perk.perknr = 1;
 		Game.Click(perk);
 		Assert.Equal(charisma + 3, gamerdata.charismapt);
+		Assert.Equal((gamerdata.maxenergy, gamerdata.maxmorale), (gamerdata.curenergy, gamerdata.curmorale)); // the perk's extra filled
 		Assert.True(master.topui.activeSelf);
 		Assert.Equal("Welcome to Gamer Career Tycoon!", news.popuptitle.text);
 		Assert.Contains("Ann Berg, Age 30. Also known as Zed", news.popuptexten.text);
@@ -106,6 +107,11 @@ public class CareerTests
 		Game.Click(net);
 		var economy = StandIn.Place<economymaster>("economy");
 		Assert.Equal("Total costs: $" + (200 + 5 + 300 + 100) + "/week", economy.totalcost.text);
+		net.internettyp = 3;
+		Game.Click(net);
+		net.internettyp = 1;
+		Game.Click(net);
+		Assert.Equal((0, 20), (gamerdata.internetspeed, gamerdata.internetbills));
 
 		var down = StandIn.Place<Menutweendown>("menudown");
 		Game.Click(down);
@@ -147,11 +153,45 @@ public class CareerTests
 		Assert.Equal(8, gamerdata.billsdays);
 		Assert.False(master.gameover.activeSelf);
 
+		gamerdata.billsdays = 2; // $0 on the bill day still pays and keeps the cycle
+		gamerdata.credits = 0;
+		Game.Click(closenews);
+		Game.Click(next);
+		Assert.Equal((8, -gamerdata.totalbills), (gamerdata.billsdays, gamerdata.credits));
+
 		gamerdata.billsdays = 2;
 		gamerdata.credits = -5;
 		Game.Click(closenews);
 		Game.Click(next);
 		Assert.True(master.gameover.activeSelf);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void CareerAndEconomyScreensCountDownToPayDayAndBills()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		var news = WithNews(master);
+		var next = StandIn.Place<nextdaybtn>("nextday");
+		var career = StandIn.Place<careermain>("career", false);
+		var economy = StandIn.Place<economymaster>("economy", false);
+		gamerdata.billsdays = 8;
+		gamerdata.sponsorincome = 40;
+		var shown = new System.Collections.Generic.List<string>();
+		for (int day = 0; day < 7; day++)
+		{
+			career.gameObject.SetActive(true);
+			economy.gameObject.SetActive(true);
+			shown.Add(career.daystopay.text.Replace("Next payment ", "") + " / " + economy.billsdaysx.text.Replace("Bills inbound in ", ""));
+			career.gameObject.SetActive(false);
+			economy.gameObject.SetActive(false);
+			Game.Click(next);
+			news.gameObject.SetActive(false);
+		}
+		Assert.Equal(new[] { "in 5 days / 7 days", "in 4 days / 6 days", "in 3 days / 5 days", "in 2 days / 4 days",
+			"tomorrow / 3 days", "today / 2 days", "in 6 days / 1 days" }, shown);
+		Assert.Equal(11, gamermaster.incomingnews); // the bills fell due on the seventh morning
 		Game.NothingLogged();
 	}
 
