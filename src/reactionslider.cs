@@ -68,6 +68,7 @@ public class reactionslider : MonoBehaviour {
 		if (bfcountdown <= target) {
 			StopCoroutine("countdowntext");
 			StopCoroutine("progresscount");
+			gamermaster.valuenum8 = 0;
 			reactionmain.SetActive(false);
 		}else{
 			

@@ -24,6 +24,7 @@ public class startstreambtn : MonoBehaviour {
 		openthis.SetActive(true);
 		
 		if (gamermaster.valuenum15 == 2) {
+		gamermaster.extravaluenum2 = 1;
 		openlobby.SetActive(true);
 		}
 		// This runs only at stage 1, so the story advances once and raises storytrigger.

@@ -87,7 +87,8 @@ public class streamgamebtn : MonoBehaviour {
 		gamermaster.valuenum2 = (gamermaster.valuenum2 + gamerdata.extradataslot2);
 		
 		// Checked in order, so a game matching several top slots gets the last match (topgame3
-		// gives 6). With no match, valuenum4 keeps its earlier value.
+		// gives 6). With no match, valuenum4 stays -1.
+		gamermaster.valuenum4 = -1;
 		if (gamerdata.topgame1 == newsmaster.content) {
 			gamermaster.valuenum4 = 10;
 		}

@@ -264,7 +264,7 @@ void OnEnable() {
 		   if (gamerdata.streamshowads == 1) {
 		   showads1.SetActive(true);
 	       }
-	       if (gamerdata.streamsubchat == 1) {
+	       if (gamerdata.streamsubads == 1) {
 		   subchat2.SetActive(true);
 	       }	       
 	       if (gamerdata.chatbot == 1) {

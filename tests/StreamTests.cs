@@ -26,6 +26,7 @@ public class StreamTests
 		var main = StandIn.Place<streammain>("streammain");
 		var game = StandIn.Place<streamgamebtn>("game1");
 		game.gamenumber = 1;
+		gamermaster.valuenum4 = 10; // the last stream's game was top-trending, this one is not
 		Game.Click(game);
 		var type = StandIn.Place<pickstreamtype>("review");
 		type.typenumber = 2;
@@ -44,8 +45,58 @@ public class StreamTests
 		Game.RunUntil(() => !stream.gameObject.activeSelf);
 		Assert.True(summary.gameObject.activeSelf);
 		Assert.Equal("First stream!", summary.vodname.text);
+		Assert.InRange(int.Parse(summary.trending.text), int.Parse(summary.hype.text) + 1, int.Parse(summary.hype.text) + 3);
 		Assert.True(gamerdata.streamsubs >= 1);
 		Assert.True(gamerdata.streamviews >= 60);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void ReactionsGoOnAfterAMissedOneAndTheStreamButtonsWork()
+	{
+		var stream = StreamScreen(out _);
+		var reactions = StandIn.Place<humorreactions>("reactions", false);
+		var slider = reactions.gameObject.AddComponent<reactionslider>();
+		slider.reactionmain = reactions.gameObject;
+		slider.secleft = reactions.facekort;
+		stream.reactions = reactions.gameObject;
+		gamerdata.streamshowads = gamerdata.streamsubads = 1; // the two researches done
+		gamerdata.streamfollowers = 3000;
+		gamermaster.valuenum15 = 1;
+		gamerdata.curenergy = 30;
+		stream.gameObject.SetActive(true);
+		Assert.True(stream.showads1.activeSelf && stream.subchat2.activeSelf);
+		Game.RunUntil(() => reactions.gameObject.activeSelf, 20f);
+		Game.RunUntil(() => !reactions.gameObject.activeSelf, 15f); // left to time out
+		Game.RunUntil(() => reactions.gameObject.activeSelf, 20f);
+
+		var ads = stream.showads1.AddComponent<streamoptionbtn>();
+		ads.optionnr = 1;
+		Game.Click(ads);
+		Game.RunUntil(() => stream.screenevent.text.StartsWith("Showing advertisement"), 10f);
+		var subchat = stream.subchat2.AddComponent<streamoptionbtn>();
+		subchat.optionnr = 2;
+		Game.Click(subchat);
+		gamermaster.extravaluenum13 = 30; // a fast chat
+		StandIn.Run(5f);
+		Assert.InRange(gamermaster.extravaluenum13, 0, 23);
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void StreamingTheCompetitiveGameOpensARankedLobby()
+	{
+		StreamScreen(out _);
+		gamerdata.gamepick1 = 1;
+		gamerdata.esportlib = 1;
+		var game = StandIn.Place<streamgamebtn>("game1");
+		game.gamenumber = 1;
+		Game.Click(game);
+		var lobby = StandIn.Place<pregamemaster>("lobby", false);
+		var start = StandIn.Place<startstreambtn>("startstream");
+		start.openlobby = lobby.gameObject;
+		Game.Click(start);
+		Assert.StartsWith("Ranked: ", lobby.pregametype.text);
 		Game.NothingLogged();
 	}
 
