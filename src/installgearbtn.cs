@@ -22,8 +22,8 @@ private int gearspot;
 		// any other value still clears state and reloads.
 		gearspot = gamermaster.extravaluenum8;
 		
-		// gearN stores the slot of product N, so productid 3 in slot 2 sets gear3 to 2. Only
-		// products 1 to 8 are handled.
+		// gearN stores the slot of product N, so productid 3 in slot 2 sets gear3 to 2. Products
+		// 14 and 15 are the two walls: they store the delivered painting, extravaluenum7.
 		if (productid == 1 && gearspot == 1){
 			gamerdata.gear1 = 1;			
 			}
@@ -119,6 +119,12 @@ private int gearspot;
 
 		if (productid == 8 && gearspot == 3){
 			gamerdata.gear8 = 3;			
+			}
+		if (productid == 14){
+			gamerdata.gear14 = gamermaster.extravaluenum7;
+			}
+		if (productid == 15){
+			gamerdata.gear15 = gamermaster.extravaluenum7;
 			}
 		
 		

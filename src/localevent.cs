@@ -38,6 +38,7 @@ public class localevent : MonoBehaviour {
 	public GameObject cashicon;
 	
 	public GameObject shower;
+	public GameObject gameroom;
 	
 	
 	gamerchar mygamerscript;
@@ -71,11 +72,13 @@ public class localevent : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Disabling only this component does not stop its coroutines, so play is stopped by name here.
-	/// Bubble coroutines already started still finish and add their progress.
+	/// The event ends: its followers are added and the room shows again. Disabling only this
+	/// component does not stop its coroutines, so play is stopped by name here.
 	/// </summary>
 	void OnDisable(){
+		gamerdata.streamfollowers += followersgained;
 		gamermaster.menulock = 0;
+		gameroom.SetActive (true);
 		shower.SetActive (true);
 		StopCoroutine ("play");
 		

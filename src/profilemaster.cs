@@ -155,7 +155,7 @@ public class profilemaster : MonoBehaviour {
 		gamesloss.text = string.Empty + gamerdata.totallosses;
 
 		// A lower gamerank number is a better tier. For example, #750 gives rankpoint 4 and shows
-		// "Diamond #750". The tier is written back into gamerdata, so opening this screen updates
+		// "Platinum #750". The tier is written back into gamerdata, so opening this screen updates
 		// the stored rankpoint. A gamerank below 1 matches no range and keeps the previous
 		// rankpoint.
 		if (gamerdata.totalgames > 0) {
@@ -209,11 +209,11 @@ public class profilemaster : MonoBehaviour {
 			}
 			
 			if(gamerdata.rankpoint == 3) {
-				ranktitle.text = "Platinum  #" + gamerdata.gamerank + string.Empty;
+				ranktitle.text = "Diamond  #" + gamerdata.gamerank + string.Empty;
 			}
 			
 			if(gamerdata.rankpoint == 4) {
-				ranktitle.text = "Diamond  #" + gamerdata.gamerank + string.Empty;
+				ranktitle.text = "Platinum  #" + gamerdata.gamerank + string.Empty;
 			}
 			
 			if(gamerdata.rankpoint == 5) {

@@ -59,8 +59,8 @@ public class statuswindow : MonoBehaviour
 		}
 		
 		// These energy checks run last, so they override any mood set above, and below 15
-		// Exhausted replaces Tired. Energy of exactly 29 matches neither these nor the >=30 rows.
-		if(gamerdata.curenergy<29)
+		// Exhausted replaces Tired.
+		if(gamerdata.curenergy<30)
 		{	status="Tired";
 			icon.GetComponent<UITexture>().mainTexture=Resources.Load("Moodhead/happy2",typeof(Texture))as Texture;
 		}

@@ -299,6 +299,41 @@ public class CareerTests
 	}
 
 	[Fact]
+	public void DeliveredPaintingsHangOnTheTwoWalls()
+	{
+		Game.NewCareer();
+		var box = StandIn.Place<orderdeliverynr>("paket141", false);
+		box.ordernummer = 141;
+		var package = StandIn.Place<openthatpackage>("package", false);
+		package.paket141 = box.gameObject;
+		var setup = StandIn.Place<gearsetupopen>("gearsetup", false);
+		var wall1 = StandIn.Place<installgearbtn>("installwall1");
+		wall1.productid = 14;
+		var wall2 = StandIn.Place<installgearbtn>("installwall2");
+		wall2.productid = 15;
+		foreach (var (painting, wall) in new[] { (3, wall1), (5, wall2) })
+		{
+			gamerdata.packdelivery = 140 + painting;
+			box.gameObject.SetActive(false);
+			package.gameObject.SetActive(true);
+			Game.Click(StandIn.Place<openinstallbtn>("install"));
+			setup.gameObject.SetActive(false);
+			setup.gameObject.SetActive(true);
+			Assert.True((wall == wall1 ? setup.paintings1 : setup.paintings2).activeSelf);
+			Game.Click(wall);
+		}
+		var pictures = new[] { 14, 15 }.Select(id =>
+		{
+			var picture = StandIn.Place<chargeartex>("tavla" + id, false);
+			picture.gearid = id;
+			picture.gameObject.SetActive(true);
+			return picture.GetComponent<UITexture>().mainTexture.name;
+		});
+		Assert.Equal(new[] { "tavla3", "tavla5" }, pictures);
+		Game.NothingLogged();
+	}
+
+	[Fact]
 	public void FinishedQuestStepShowsItsNoticeAndTheNextStep()
 	{
 		Game.NewCareer();
@@ -335,15 +370,18 @@ public class CareerTests
 		StandIn.Place<localevenmain>("localevenmain");
 		var inevent = StandIn.Place<localevent>("localevent", false);
 		inevent.jobwindow = inevent.gameObject;
+		inevent.gameroom = master.gameroom;
 		master.localevent = inevent.gameObject;
 		var start = StandIn.Place<starteventbtn>("startevent");
 		gamerdata.curenergy = 20;
+		int followers = gamerdata.streamfollowers;
 		Game.Click(start, 1.1f);
 		Assert.Equal(1, gamermaster.menulock);
 		Assert.True(inevent.gameObject.activeSelf);
 		Assert.False(master.gameroom.activeSelf);
 		Game.RunUntil(() => !inevent.gameObject.activeSelf, 120f);
-		Assert.True(inevent.shower.activeSelf);
+		Assert.True(inevent.shower.activeSelf && master.gameroom.activeSelf);
+		Assert.Equal(followers + int.Parse(inevent.totalfollowers.text), gamerdata.streamfollowers);
 
 		var down = StandIn.Place<Menutweendown>("menudown");
 		Game.Click(down);
@@ -362,9 +400,11 @@ public class CareerTests
 		gamerdata.storyline = 9;
 		gamerdata.gamertrophy1 = 1;
 		gamerdata.curmorale = 35;
+		gamerdata.totalgames = 1;
+		gamerdata.gamerank = 750;
 		var profile = StandIn.Place<profilemaster>("profile");
 		StandIn.Frame(0.05f);
-		Assert.Equal("Zed", profile.nickname.text);
+		Assert.Equal(("Zed", "Platinum  #750"), (profile.nickname.text, profile.ranktitle.text)); // as the lobby names rank 4
 		Assert.Equal(10, gamerdata.storyline);
 		Assert.Equal(gamerdata.attributept.ToString(), profile.attributes.text);
 		var trophies = StandIn.Place<trophymaster>("trophies");
@@ -374,6 +414,10 @@ public class CareerTests
 		var status = StandIn.Place<statuswindow>("status");
 		Assert.Equal(("Zed", "Inspired"), (status.mynick.text, status.statustext.text));
 		Assert.Equal("happy3", status.icon.GetComponent<UITexture>().mainTexture.name);
+		gamerdata.curenergy = 29;
+		status.gameObject.SetActive(false);
+		status.gameObject.SetActive(true);
+		Assert.Equal("Tired", status.statustext.text);
 		var top = StandIn.Place<topuimaster>("topui");
 		StandIn.Frame(0.05f);
 		Assert.Equal(("$500", gamerdata.curenergy + "/" + gamerdata.maxenergy), (top.credits.text, top.energy.text));

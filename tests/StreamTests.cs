@@ -27,6 +27,7 @@ public class StreamTests
 		var game = StandIn.Place<streamgamebtn>("game1");
 		game.gamenumber = 1;
 		gamermaster.valuenum4 = 10; // the last stream's game was top-trending, this one is not
+		gamerdata.topgame1 = gamerdata.topgame2 = gamerdata.topgame3 = "Other Game";
 		Game.Click(game);
 		var type = StandIn.Place<pickstreamtype>("review");
 		type.typenumber = 2;
