@@ -1847,7 +1847,7 @@ TweenPosition.Begin(topmenu.gameObject, 0f, new Vector3(0, 750, 0));
 		}
 				// Leads into practice: teamdays 3 counts down to 1 over two days, and esportstage
 				// moves to the first practice stage.
-				if (gamerdata.teamdays == 2 && gamerdata.esportstage == 3 && esportonce == 0){
+				if (gamerdata.teamdays == 1 && gamerdata.esportstage == 3 && esportonce == 0){
 	    menudownfix();
 		incomingnews = 32;
 		newsmessage.SetActive(true);

@@ -1262,7 +1262,10 @@ public class pregamemaster : MonoBehaviour
 
         if (rankedorteam == 2 && teamorsolo == 4)
         {
+            enemyclantag = newsmaster.content15;
+            enemyplayer1 = string.Empty + Nicknames.NickName();
             team2nick1.text = string.Empty + enemyclantag + enemyplayer1;
+            enemyplayer1 = enemyclantag + enemyplayer1;
         }
 
         // Hands the names on through newsmaster. Enemies are written in reverse, with enemy 5 in

@@ -533,6 +533,7 @@ public partial class simgameteam : MonoBehaviour
 			okunitbars ();
 		}
 		yield return new WaitForSeconds (1.5f);
+		round1walker();
 		
 		if (teamgametype != 4)
 		{
@@ -876,8 +877,7 @@ public partial class simgameteam : MonoBehaviour
 		{
 			if (myhpvalue < 1.0f)
 			{
-				// Only the mid and late coroutines are stopped by name here. A running early phase
-				// keeps going through its remaining rounds.
+				StopCoroutine ("earlygame");
 				StopCoroutine ("midgame");
 				StopCoroutine ("lategame");
 				eventtext.text = "Game is over";
@@ -885,6 +885,7 @@ public partial class simgameteam : MonoBehaviour
 			}
 			if (enemyhpvalue < 1.0f)
 			{
+				StopCoroutine ("earlygame");
 				StopCoroutine ("midgame");
 				StopCoroutine ("lategame");
 				eventtext.text = "Game is over";
@@ -895,6 +896,7 @@ public partial class simgameteam : MonoBehaviour
 		{
 			if (myhpvalue < 1.0f)
 			{
+				StopCoroutine ("earlygame");
 				StopCoroutine ("midgame");
 				StopCoroutine ("lategame");
 				eventtext.text = "Game is over";
@@ -902,6 +904,7 @@ public partial class simgameteam : MonoBehaviour
 			}
 			if (enemyhpvalue < 1.0f)
 			{
+				StopCoroutine ("earlygame");
 				StopCoroutine ("midgame");
 				StopCoroutine ("lategame");
 				eventtext.text = "Game is over";
@@ -913,6 +916,7 @@ public partial class simgameteam : MonoBehaviour
 		{
 			if (myhpvalue < 1.0f)
 			{
+				StopCoroutine ("earlygame");
 				StopCoroutine ("midgame");
 				StopCoroutine ("lategame");
 				eventtext.text = "Game is over";
@@ -920,6 +924,7 @@ public partial class simgameteam : MonoBehaviour
 			}
 			if (enemyhpvalue < 1.0f)
 			{
+				StopCoroutine ("earlygame");
 				StopCoroutine ("midgame");
 				StopCoroutine ("lategame");
 				eventtext.text = "Game is over";

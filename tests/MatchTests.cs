@@ -71,6 +71,32 @@ public class MatchTests
 	}
 
 	[Fact]
+	public void AnEarlyKnockOutEndsTheMatchOnce()
+	{
+		Game.NewCareer();
+		var windows = PlaceMatch(3); // one on one
+		gamermaster.extravaluenum4 = 1; // the player challenges, far stronger
+		gamermaster.extravaluenum5 = 0;
+		gamermaster.extravaluenum6 = 200;
+		var board = GameObject.Find("fullgamesim");
+		board.SetActive(false); // the board reads them as it opens
+		board.SetActive(true);
+		var start = StandIn.Place<computerbtn>("startmatch");
+		start.closethis = GameObject.Find("lobby");
+		start.computeraction = 1;
+		start.extrasetting = 1;
+		Game.Click(start);
+		Game.RunUntil(() => windows[0].gameObject.activeSelf);
+		Game.Click(windows[0]);
+		Game.RunUntil(() => gamermaster.gameplayed == 1, 20f); // knocked out in the first phase's eleventh round
+		int morale = gamerdata.curmorale;
+		StandIn.Run(10f);
+		Assert.Equal(morale, gamerdata.curmorale); // no round and no second win after it
+		Assert.False(windows[1].gameObject.activeSelf);
+		Game.NothingLogged();
+	}
+
+	[Fact]
 	public void LeavingARankedMatchCostsRankAndMorale()
 	{
 		Game.NewCareer();

@@ -61,4 +61,44 @@ public class TeamTests
 		Assert.Equal(20, gamerdata.esportstage);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void RenewalAfterASeasonWithoutTheCupGoesOnToPractice()
+	{
+		Game.NewCareer();
+		var master = Game.CareerScene();
+		var offer = StandIn.Place<teamoffer>("teamoffer", false);
+		master.teamoffer = offer.gameObject;
+		gamerdata.gamepick1 = 2;
+		gamerdata.teamcontract = 1;
+		gamerdata.esportstage = 10;
+		gamerdata.teamrep = 5;
+		gamerdata.teamdays = 1; // the season's end: news 42 and 41 are behind
+		var menu = StandIn.Place<Menutweendown>("menudown");
+		Game.Click(menu);
+		Game.Click(offer); // the renewal
+		Assert.Equal((3, 2), (gamerdata.esportstage, gamerdata.teamdays));
+		Game.Click(StandIn.Place<nextdaybtn>("nextday"));
+		Game.Click(menu);
+		Assert.Equal((4, 32), (gamerdata.esportstage, gamermaster.incomingnews));
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void SoloCupLobbyNamesTheEventsOpponent()
+	{
+		Game.NewCareer();
+		gamerdata.gamepick1 = 3; // one on one
+		gamerdata.teamcontract = 1;
+		gamerdata.esportstage = 7;
+		var match = StandIn.Place<teamevent>("teamevent");
+		var play = StandIn.Place<playesportbtn>("playesport");
+		var lobby = StandIn.Place<pregamemaster>("lobby", false);
+		play.openlobby = lobby.gameObject;
+		Game.Click(play);
+		Assert.Equal(("Amateur Cup Round 1", 4), (match.matchtypx.text, gamermaster.extravaluenum12));
+		Assert.StartsWith(match.lag2tagx.text, lobby.team2nick1.text);
+		Assert.Equal(lobby.team2nick1.text, newsmaster.content19);
+		Game.NothingLogged();
+	}
 }
