@@ -65,6 +65,10 @@ public class finaltaskbtn : MonoBehaviour {
 		// enough for tier 2.
 		recruitcost1 = 10000;
 		recruitcost2 = 100000;
+		// A recruitment tier the credits can't pay for starts nothing.
+		if (taskcategory == 2 && ((tasksub == 2 && gamerdata.credits < recruitcost1) || (tasksub == 3 && gamerdata.credits < recruitcost2))) {
+			return;
+		}
 
 		if (taskcategory == 2 && tasksub == 1) {
 			taskassignnr = 2;

@@ -242,14 +242,18 @@ public class gettourresults : MonoBehaviour {
 		// and 6 gives third.
 		int winborder = Random.Range(1,8);
 
-		if (winborder == 1)
+		// Every 1st place counts in the room's tournaments won.
+		if (winborder < 4)
 		{
 			if (teamnumber == 1) {gamerdata.popgame15 = gamerdata.popgame15 + 1;}
 			if (teamnumber == 2) {gamerdata.gametrends = gamerdata.gametrends + 1;}
 			if (teamnumber == 3) {gamerdata.esportstage = gamerdata.esportstage + 1;}
 			if (teamnumber == 4) {gamerdata.teamcontract = gamerdata.teamcontract + 1;}
 			if (teamnumber == 5) {gamerdata.teamsalary = gamerdata.teamsalary + 1;}
+		}
 
+		if (winborder == 1)
+		{
 			placetext = "1st place";
 			trophyicon.GetComponent<UITexture>().mainTexture = Resources.Load("tourprize/t1", typeof(Texture)) as Texture;
 			if (gametype1 == 1) {winnertext.text = gamerdata.myteamname + " winner!!!";}
@@ -515,7 +519,11 @@ public class gettourresults : MonoBehaviour {
 		
 		// Gives 1 to 4 experience, since the maximum is excluded.
 		expgain = Random.Range(1,5);
-		fansgain = gamerdata.neutralrank10 / 10;
+		if (teamnumber == 1) {fansgain = gamerdata.neutralrank10 / 10;}
+		if (teamnumber == 2) {fansgain = gamerdata.popgame1 / 10;}
+		if (teamnumber == 3) {fansgain = gamerdata.popgame2 / 10;}
+		if (teamnumber == 4) {fansgain = gamerdata.popgame3 / 10;}
+		if (teamnumber == 5) {fansgain = gamerdata.popgame4 / 10;}
 		
 		// The roll of 1 to 5 maps to 4th to 8th place. 4th and 7th draw a rival from the fixed
 		// list, and the others build one.

@@ -37,13 +37,15 @@ public class managerwalker : MonoBehaviour {
             newsmessage.SetActive(true);
             gamermaster.storytrigger = 0;
         }
-        // A room changed (22) or a team left for a tournament (23): the room views read it again.
-        if (gamermaster.storytrigger == 22 || gamermaster.storytrigger == 23) {
+        // A room changed (22) or a team left for a tournament (23), or expandbtn built a room
+        // (gametrigger 22): the room views read it again.
+        if (gamermaster.storytrigger == 22 || gamermaster.storytrigger == 23 || gamermaster.gametrigger == 22) {
             reloadbuildings.SetActive(false);
             reloadbuildings.SetActive(true);
             reloadroomui.SetActive(false);
             reloadroomui.SetActive(true);
             gamermaster.storytrigger = 0;
+            gamermaster.gametrigger = 0;
         }
 
         daytime += Time.deltaTime;

@@ -125,7 +125,9 @@ public class OrganisationTests
 	public void GamingRoomIsBuilt()
 	{
 		Found();
+		var walker = StandIn.Place<managerwalker>("managerwalker");
 		var builder = StandIn.Place<managerbuilder>("buildings");
+		walker.reloadbuildings = builder.gameObject;
 		Assert.True(builder.esportroom1btn.activeSelf);
 		var expand = StandIn.Place<expandbtn>("expandroom1");
 		expand.buildingnr = 1;
@@ -134,9 +136,8 @@ public class OrganisationTests
 		Game.Click(expand);
 		Assert.Equal((credits - 30000, 1), (gamerdata.credits, gamerdata.bonusenergy));
 		Assert.Equal("Gaming room complete!", newsmaster.content);
-		builder.gameObject.SetActive(false);
-		builder.gameObject.SetActive(true);
-		Assert.True(builder.esportroom1x.activeSelf);
+		Assert.True(builder.esportroom1x.activeSelf); // shown as soon as it is built
+		Assert.Equal(0, gamermaster.gametrigger);
 		Assert.False(builder.esportroom1btn.activeSelf);
 		Game.NothingLogged();
 	}
@@ -368,6 +369,55 @@ public class OrganisationTests
 	}
 
 	[Fact]
+	public void RecruitmentTheCreditsCannotPayStartsNothing()
+	{
+		Found();
+		gamermaster.extravaluenum2 = 2; // the staff
+		var recruit = StandIn.Place<finaltaskbtn>("recruit2");
+		recruit.taskcategory = 2;
+		recruit.tasksub = 2;
+		gamerdata.credits = 10000;
+		Game.Click(recruit);
+		Assert.Equal((6, 5, 0), (gamerdata.walkthrough, gamerdata.gear14, gamerdata.credits));
+		gamerdata.walkthrough = gamerdata.gear14 = gamermaster.incomingnews = 0; // that task done
+		Game.Click(recruit);
+		Assert.Equal((0, 0, 0), (gamerdata.walkthrough, gamerdata.gear14, gamermaster.incomingnews));
+		Game.NothingLogged();
+	}
+
+	[Fact]
+	public void TournamentResultsCountEveryFirstPlaceAndTheRoomsOwnFans()
+	{
+		Found();
+		var result = StandIn.Place<gettourresults>("tourresults", false);
+		gamermaster.extravaluenum15 = 2; // room 2 is back
+		gamerdata.libgame2 = "Lane Wars";
+		gamerdata.streamsubs = 1; // a team game
+		gamerdata.channeltype = 1000; // the prize fund
+		gamerdata.roletype = 500; // spectators
+		gamerdata.vodviews10 = 100; // a sure win
+		int firsts = 0;
+		for (int i = 0; i < 12; i++)
+		{
+			result.gameObject.SetActive(true);
+			firsts += result.summaryplace.text == "1st place" ? 1 : 0;
+			result.gameObject.SetActive(false);
+		}
+		var info = StandIn.Place<teamroominfo>("roominfo", false);
+		gamermaster.valuenum1 = 2;
+		info.gameObject.SetActive(true);
+		Assert.Equal("" + firsts, info.tourwins.text);
+
+		gamerdata.vodviews10 = 0; // a sure loss
+		gamerdata.neutralrank10 = 0; // room 1 has no fans
+		int fans = gamerdata.popgame1;
+		result.gameObject.SetActive(true);
+		Assert.True(result.lose.activeSelf);
+		Assert.Equal(fans + fans / 10, gamerdata.popgame1);
+		Game.NothingLogged();
+	}
+
+	[Fact]
 	public void BroadcastCenterProducesAShowThatWinsFans()
 	{
 		Found();
@@ -406,9 +456,16 @@ public class OrganisationTests
 		Found();
 		var walker = StandIn.Place<managerwalker>("managerwalker");
 		gamerdata.endurancept = 1; // the storage room
-		gamerdata.painting11 = 1; // with staff
 		gamerdata.painting12 = 20; // products in storage
 		var merch = StandIn.Place<merchandisemain>("merchandise");
+		Assert.True(merch.hirestaff.activeSelf);
+		var hire = StandIn.Place<hirestaffbtn>("hirestorage");
+		hire.roomnr = 3;
+		Game.Click(hire);
+		Assert.Equal((1, 65, "Service staff hired!"), (gamerdata.painting11, gamermaster.incomingnews, newsmaster.content));
+		Assert.True(hire.newsmessage.activeSelf);
+		merch.gameObject.SetActive(false);
+		merch.gameObject.SetActive(true);
 		Assert.Equal(("Nova Squad Clothing", "You have 20 products in storage."), (merch.merchtitle.text, merch.storagetitle.text));
 		var order = StandIn.Place<ordermerchbtn>("order1000");
 		order.prodnr = 1;
