@@ -6,7 +6,9 @@ using UnityEngine;
 /// Each day the running counts fall by one: the player's and the staff's task (gear13, gear14), the
 /// media production (gear15), the factory order (computer2) and the tournament trips of rooms 1-5.
 /// A task that ends while its code is set shows its completetaskbtn; a trip that ends shows that
-/// room's opentourresult. It also shows the news that the organisation's scripts raise.
+/// room's opentourresult. It also shows the news that the organisation's scripts raise, and runs
+/// the weekly cycle of billsdays as gamermaster.finances runs the career's: pay day at 3, the bills
+/// announced at 2 and paid at 1.
 /// </summary>
 public class managerwalker : MonoBehaviour {
     public GameObject newsmessage;
@@ -66,6 +68,38 @@ public class managerwalker : MonoBehaviour {
         gamerdata.moderator = countdown(gamerdata.moderator, 1, tourresult3);
         gamerdata.streamshowads = countdown(gamerdata.streamshowads, 1, tourresult4);
         gamerdata.streamsubads = countdown(gamerdata.streamsubads, 1, tourresult5);
+        finances();
+    }
+
+    void finances () {
+        gamerdata.billsdays -= 1;
+        // Pay day: the tournament prizes kept in revenueincome reach the account.
+        if (gamerdata.billsdays == 3 && gamerdata.revenueincome > 0) {
+            gamerdata.credits += gamerdata.revenueincome;
+            newsmaster.content = "" + gamerdata.revenueincome;
+            gamerdata.revenueincome = 0;
+            gamermaster.incomingnews = 54;
+            newsmessage.SetActive(true);
+        }
+        if (gamerdata.billsdays == 2) {
+            gamermaster.incomingnews = 52;
+            newsmessage.SetActive(true);
+        }
+        // The weekly costs are the salaries of the rooms that hold a team or player, paid
+        // whatever the balance.
+        if (gamerdata.billsdays == 1) {
+            int salaries = 0;
+            if (gamerdata.rankpoint > 0) {salaries += gamerdata.neutralrank3;}
+            if (gamerdata.rankonegamer > 0) {salaries += gamerdata.neutralrank4;}
+            if (gamerdata.drinkbills > 0) {salaries += gamerdata.neutralrank5;}
+            if (gamerdata.foodbills > 0) {salaries += gamerdata.neutralrank6;}
+            if (gamerdata.streamviews > 0) {salaries += gamerdata.neutralrank7;}
+            gamerdata.credits -= salaries;
+            newsmaster.content = "" + salaries;
+            gamermaster.incomingnews = 53;
+            newsmessage.SetActive(true);
+            gamerdata.billsdays = 8;
+        }
     }
 
     /// <summary>

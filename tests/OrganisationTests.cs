@@ -369,6 +369,33 @@ public class OrganisationTests
 	}
 
 	[Fact]
+	public void PayDayBringsThePrizesAndTheWeekEndsWithTheSalaries()
+	{
+		Found();
+		var walker = StandIn.Place<managerwalker>("managerwalker");
+		var news = StandIn.Place<newsmaster>("newsmessage", false);
+		walker.newsmessage = news.gameObject;
+		gamerdata.rankpoint = gamerdata.rankonegamer = 1; // two rooms with a team
+		gamerdata.neutralrank3 = 511;
+		gamerdata.neutralrank4 = 727;
+		gamerdata.neutralrank5 = 300; // room 3's team was kicked: its salary stays, unpaid
+		gamerdata.revenueincome = 1000; // a tournament prize, less the team's cut
+		int credits = gamerdata.credits, day = gamerdata.days;
+		var shown = new System.Collections.Generic.List<string>();
+		for (int d = 1; d <= 7; d++)
+		{
+			Game.RunUntil(() => gamerdata.days == day + d, 4f);
+			shown.Add(news.gameObject.activeSelf ? news.popuptitle.text : "");
+			news.gameObject.SetActive(false);
+			if (d == 5) Assert.Equal((credits + 1000, 0), (gamerdata.credits, gamerdata.revenueincome));
+		}
+		Assert.Equal(new[] { "", "", "", "", "You just got paid!", "Bills inbound tomorrow!", "You have paid your bills!" }, shown);
+		Assert.Contains("weekly costs: 1238 credits", news.popuptexten.text);
+		Assert.Equal((credits + 1000 - 1238, 8), (gamerdata.credits, gamerdata.billsdays));
+		Game.NothingLogged();
+	}
+
+	[Fact]
 	public void RecruitmentTheCreditsCannotPayStartsNothing()
 	{
 		Found();
