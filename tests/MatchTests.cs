@@ -36,16 +36,22 @@ public class MatchTests
 		return windows;
 	}
 
-	/// <summary>The lobby's start button, then each setup window's play button as it opens; the result.</summary>
-	static int PlayMatch(int gametype)
+	/// <summary>The lobby's start button.</summary>
+	static void StartMatch()
 	{
-		var windows = PlaceMatch(gametype);
 		var start = StandIn.Place<computerbtn>("startmatch");
 		start.closethis = GameObject.Find("lobby");
 		start.computeraction = 1;
 		start.extrasetting = 1;
-		gamermaster.extravaluenum1 = 0;
 		Game.Click(start);
+	}
+
+	/// <summary>The lobby's start button, then each setup window's play button as it opens; the result.</summary>
+	static int PlayMatch(int gametype)
+	{
+		var windows = PlaceMatch(gametype);
+		gamermaster.extravaluenum1 = 0;
+		StartMatch();
 		foreach (var window in windows)
 		{
 			Game.RunUntil(() => window.gameObject.activeSelf);
@@ -81,11 +87,7 @@ public class MatchTests
 		var board = GameObject.Find("fullgamesim");
 		board.SetActive(false); // the board reads them as it opens
 		board.SetActive(true);
-		var start = StandIn.Place<computerbtn>("startmatch");
-		start.closethis = GameObject.Find("lobby");
-		start.computeraction = 1;
-		start.extrasetting = 1;
-		Game.Click(start);
+		StartMatch();
 		Game.RunUntil(() => windows[0].gameObject.activeSelf);
 		Game.Click(windows[0]);
 		Game.RunUntil(() => gamermaster.gameplayed == 1, 20f); // knocked out in the first phase's eleventh round
