@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Shows exactly one of each on/off pair, from the profile: autosave 1 = on, sound on above volume 0, music 0 = on, 1 = off.
+/// Shows exactly one of each on/off pair, from the profile: autosave 1 = on, sound on above volume
+/// 0, music 0 = on, 1 = off.
 /// </summary>
 public class optionstexter : MonoBehaviour
 
