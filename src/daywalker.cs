@@ -1035,7 +1035,7 @@ gamermaster.extravaluenum15 = 14;
 // A game is only given when the library is empty. With games owned, this sends the same update
 // news as magazinegameupdate.
 if (gamerdata.gamesowned == 0) {devsendgamekey();}
-if (gamerdata.gamesowned > 0) {
+else if (gamerdata.gamesowned > 0) {
 rolldice=(UnityEngine.Random.Range(1,gamerdata.gamesowned+1));
 if (rolldice==1) {text1 = (gamerdata.libgame1); gamerdata.popgame1 = 1;}
 if (rolldice==2) {text1 = (gamerdata.libgame2); gamerdata.popgame2 = 1;}

@@ -233,6 +233,10 @@ public class CareerTests
 		Assert.Equal(credits + gamermaster.valuenum1, gamerdata.credits);
 		Assert.Equal(gamermaster.valuenum2, gamerdata.sponsorincome);
 		Assert.Equal("Sponsorship accepted", newsmaster.content);
+
+		gamerdata.newswalker = 13; // the developers' mail, with no game owned yet
+		walker.gameObject.SetActive(true);
+		Assert.Equal((1, "HURRAY! You got a new game!!", 20), (gamerdata.gamesowned, newsmaster.content, gamermaster.incomingnews));
 		Game.NothingLogged();
 	}
 
