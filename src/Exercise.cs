@@ -81,13 +81,12 @@ public class Exercise : MonoBehaviour {
 		trainingbar = gamerdata.curtraining/trainingpot;
 		exercisebar.GetComponent<UISlider>().value = (trainingbar);
 		
-		// Strictly greater: 20 points shows a full bar but awards nothing; 21 gives 1.05 and
-		// awards one point, and the reset drops the surplus.
-		if(trainingbar > 1f)
+		// 20 points fill the bar and award one point, and the surplus carries over.
+		if(trainingbar >= 1f)
 		{
 			gamerdata.endurancept +=1;
 			text.SetActive(true);
-			gamerdata.curtraining = 0;
+			gamerdata.curtraining -= (int)trainingpot;
 			
 		}
 	}

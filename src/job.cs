@@ -86,14 +86,14 @@ public class job    : MonoBehaviour
 		jobbar = curworkprogress/earnedpot;
 		workbar.GetComponent<UISlider>().value = jobbar;
 		
-		// The test is strictly greater than 1, so with earnedpot at 10 the bar pays only at 11
-		// progress or more. Progress is set back to 0, not reduced by 10, so any excess is lost: 9
-		// plus 3 gives 12, which pays 100 credits and restarts at 0.
-		if (jobbar > 1)
+		// The test is 1 or more, so with earnedpot at 10 the bar pays at 10 progress or more.
+		// Progress is reduced by earnedpot, so any excess carries over: 9 plus 3 gives 12, which
+		// pays 100 credits and leaves 2.
+		if (jobbar >= 1)
 		{
 			gamerdata.credits += 100;
 			cashicon.SetActive(true);
-			curworkprogress = 0;
+			curworkprogress -= (int)earnedpot;
 		}
 	}
 

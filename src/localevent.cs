@@ -98,14 +98,12 @@ public class localevent : MonoBehaviour {
 		
 		
 		
-		// The check is strict. Exactly 10 points shows a full bar but pays nothing, and the next
-		// bubble triggers the payout.
-		if (jobbar > 1){
+		// Exactly 10 points fill the bar and pay.
+		if (jobbar >= 1){
 			gamerdata.credits += 50;
 			cashicon.SetActive (true);
-			// Any excess is dropped. For example, 9 + 3 = 12 pays 50 and resets to 0, losing 2
-			// points.
-			curworkprogress = 0;
+			// Any excess carries over. For example, 9 + 3 = 12 pays 50 and leaves 2 points.
+			curworkprogress -= (int)earnedpot;
 		
 		}
 		

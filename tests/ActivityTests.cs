@@ -30,8 +30,14 @@ public class ActivityTests
 		Assert.Equal(5, gamermaster.incomingnews);
 		Assert.False(work.gameObject.activeSelf);
 
-		gamerdata.curenergy = 30;
+		gamerdata.curenergy = 14; // boxes of 2, 2, 3 and 3 land: the bar fills at exactly ten
 		int credits = gamerdata.credits;
+		Game.Click(start);
+		Game.RunUntil(() => !work.gameObject.activeSelf, 120f);
+		Assert.Equal(credits + 100, gamerdata.credits);
+
+		gamerdata.curenergy = 30;
+		credits = gamerdata.credits;
 		Game.Click(start);
 		Assert.True(work.gameObject.activeSelf);
 		Game.RunUntil(() => !work.gameObject.activeSelf, 120f);
@@ -116,7 +122,10 @@ public class ActivityTests
 		StandIn.Place<stopexercise>("stopexercise");
 		gamerdata.curenergy = 30;
 		int endurance = gamerdata.endurancept;
+		gamerdata.curtraining = 20;
 		training.gameObject.SetActive(true);
+		StandIn.Frame(0.05f);
+		Assert.Equal((endurance + 1, 0), (gamerdata.endurancept, gamerdata.curtraining));
 		Game.RunUntil(() => !training.gameObject.activeSelf, 120f);
 		Assert.True(gamerdata.endurancept > endurance);
 		Assert.True(shower.gameObject.activeSelf);

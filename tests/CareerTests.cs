@@ -386,6 +386,11 @@ public class CareerTests
 		Game.RunUntil(() => !inevent.gameObject.activeSelf, 120f);
 		Assert.True(inevent.shower.activeSelf && master.gameroom.activeSelf);
 		Assert.Equal(followers + int.Parse(inevent.totalfollowers.text), gamerdata.streamfollowers);
+		int credits = gamerdata.credits;
+		gamerdata.curenergy = 5; // the 5 points left over and two bubbles of 3 fill the bar
+		Game.Click(start, 1.1f);
+		Game.RunUntil(() => !inevent.gameObject.activeSelf, 120f);
+		Assert.Equal(credits + 50, gamerdata.credits);
 
 		var down = StandIn.Place<Menutweendown>("menudown");
 		Game.Click(down);
