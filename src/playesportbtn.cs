@@ -65,7 +65,7 @@ public class playesportbtn : MonoBehaviour {
 		skill8pts = 0; // joystick no extra skill
 		// getcontroller leaves all eight ranks distinct, so at most one check below matches rank
 		// 7. If no slot from 1 to 5 gets 7, keyboard stays. Example: all skills 0 give slots 1 to
-		// 7 ranks 1 to 7 and slot 8 rank 0, so controlid stays 1.
+		// 8 ranks 4,3,2,1,5,6,7,0, so controlid stays 1.
 		getcontroller();
 		if(skill1rank == 7) {
 			controlid = 1;
@@ -116,9 +116,9 @@ public class playesportbtn : MonoBehaviour {
 		closemenu.SetActive(false);
 	}
 	/// <summary>
-	/// Each slot's rank is how many of the other seven scores it strictly beats, from 0 to 7, and
-	/// equal scores start with equal ranks. Example: scores 5,3,3,0,0 plus three zeros give slot 1
-	/// rank 7 and slots 2 and 3 rank 5 each.
+	/// Each slot's rank is how many of the other seven scores it beats, from 0 to 7; among slots 1
+	/// to 5 an equal score counts as a win for the lower-numbered slot. Example: scores 5,3,3,0,0
+	/// plus three zeros give slot 1 rank 7, slot 2 rank 6 and slot 3 rank 5.
 	/// </summary>
 	void getcontroller () {
 		// Reset because the rank fields keep their values from the previous click.
@@ -130,16 +130,16 @@ public class playesportbtn : MonoBehaviour {
 		skill6rank = 0;
 		skill7rank = 0;
 		skill8rank = 0;
-		if (skill1pts > skill2pts) {
+		if (skill1pts >= skill2pts) {
 			skill1rank = skill1rank + 1;
 		}
-		if (skill1pts > skill3pts) {
+		if (skill1pts >= skill3pts) {
 			skill1rank = skill1rank + 1;
 		}
-		if (skill1pts > skill4pts) {
+		if (skill1pts >= skill4pts) {
 			skill1rank = skill1rank + 1;
 		}
-		if (skill1pts > skill5pts) {
+		if (skill1pts >= skill5pts) {
 			skill1rank = skill1rank + 1;
 		}
 		if (skill1pts > skill6pts) {
@@ -154,13 +154,13 @@ public class playesportbtn : MonoBehaviour {
 		if (skill2pts > skill1pts) {
 			skill2rank = skill2rank + 1;
 		}
-		if (skill2pts > skill3pts) {
+		if (skill2pts >= skill3pts) {
 			skill2rank = skill2rank + 1;
 		}
-		if (skill2pts > skill4pts) {
+		if (skill2pts >= skill4pts) {
 			skill2rank = skill2rank + 1;
 		}
-		if (skill2pts > skill5pts) {
+		if (skill2pts >= skill5pts) {
 			skill2rank = skill2rank + 1;
 		}
 		if (skill2pts > skill6pts) {
@@ -178,10 +178,10 @@ public class playesportbtn : MonoBehaviour {
 		if (skill3pts > skill1pts) {
 			skill3rank = skill3rank + 1;
 		}
-		if (skill3pts > skill4pts) {
+		if (skill3pts >= skill4pts) {
 			skill3rank = skill3rank + 1;
 		}
-		if (skill3pts > skill5pts) {
+		if (skill3pts >= skill5pts) {
 			skill3rank = skill3rank + 1;
 		}
 		if (skill3pts > skill6pts) {
@@ -202,7 +202,7 @@ public class playesportbtn : MonoBehaviour {
 		if (skill4pts > skill3pts) {
 			skill4rank = skill4rank + 1;
 		}
-		if (skill4pts > skill5pts) {
+		if (skill4pts >= skill5pts) {
 			skill4rank = skill4rank + 1;
 		}
 		if (skill4pts > skill6pts) {
@@ -298,9 +298,9 @@ public class playesportbtn : MonoBehaviour {
 		if (skill8pts > skill7pts) {
 			skill8rank = skill8rank + 1;
 		}
-		// Ties are broken in slot order. Slot 1 is bumped first, then each later tied slot moves
-		// up until its rank is free, so the lower-numbered slot wins a tie for first. Example:
-		// scores 4,4,0,0,0 start slots 1 and 2 at rank 6; slot 1 becomes 7 and slot 2 stays 6.
+		// Ranks still shared, which only happens at scores equal to slots 6 to 8, are broken in
+		// slot order: each tied slot moves up until its rank is free. Example: scores 4,4,0,0,0
+		// start slot 1 at rank 7 and slot 2 at rank 6, so the lower-numbered slot wins a tie.
 		if(skill1rank == skill2rank || skill1rank == skill3rank || skill1rank == skill4rank || skill1rank == skill5rank || skill1rank == skill6rank || skill1rank == skill7rank || skill1rank == skill8rank) {
 			loop1();
 		}

@@ -95,8 +95,10 @@ public class TeamTests
 		var play = StandIn.Place<playesportbtn>("playesport");
 		var lobby = StandIn.Place<pregamemaster>("lobby", false);
 		play.openlobby = lobby.gameObject;
+		gamerdata.controlskill1 = gamerdata.controlskill2 = gamerdata.controlskill3 = gamerdata.controlskill4 = gamerdata.controlskill5 = 5;
 		Game.Click(play);
 		Assert.Equal(("Amateur Cup Round 1", 4), (match.matchtypx.text, gamermaster.extravaluenum12));
+		Assert.Equal(1, gamermaster.controllerpick); // the first of the tied controllers
 		Assert.StartsWith(match.lag2tagx.text, lobby.team2nick1.text);
 		Assert.Equal(lobby.team2nick1.text, newsmaster.content19);
 		Game.NothingLogged();
