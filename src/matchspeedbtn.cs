@@ -8,8 +8,9 @@ public class matchspeedbtn : MonoBehaviour {
 	public static int matchspeed;
 	public int speednr;
 	void OnEnable(){
-		// Only the shared value is reset here. Time.timeScale changes only in OnClick.
+		// The shared value and the time scale go back to normal speed together.
 		matchspeed = 1;
+		Time.timeScale = 1f;
 	}
 	void Update () {
 		// A button shows its "b" texture when its speednr is the selected speed and its "a"

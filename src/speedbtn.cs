@@ -12,8 +12,10 @@ public GameObject paused;
 
 void OnEnable ()
 {
-// Enabling any button resets the shared setting to normal speed and hides the pause marker.
+// Enabling any button resets the shared setting and the time scale to normal speed and hides the
+// pause marker.
 speedsetting = 1;
+Time.timeScale = 1;
 paused.SetActive(false);
 }
 void Update ()

@@ -114,6 +114,10 @@ public class MatchTests
 		Assert.Equal(1f, Time.timeScale);
 		Assert.Equal((rank + 10, morale - 5, 4), (gamerdata.gamerank, gamerdata.curmorale, gamermaster.incomingnews));
 		Assert.False(leave.closegame.activeSelf);
+		Game.Click(fast);
+		fast.gameObject.SetActive(false);
+		fast.gameObject.SetActive(true);
+		Assert.Equal(1f, Time.timeScale);
 		Game.NothingLogged();
 	}
 

@@ -90,6 +90,9 @@ public class OrganisationTests
 		StandIn.Run(10f);
 		Assert.Equal(day, gamerdata.days);
 		Assert.True(pause.paused.activeSelf);
+		pause.gameObject.SetActive(false);
+		pause.gameObject.SetActive(true);
+		Assert.Equal((1f, false), (Time.timeScale, pause.paused.activeSelf));
 		Game.Click(fast);
 		StandIn.Run(3f);
 		Assert.Equal(day + 5, gamerdata.days);
