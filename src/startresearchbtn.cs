@@ -33,7 +33,7 @@ public class startresearchbtn : MonoBehaviour
             gamerdata.researchpoints -= gamermaster.valuenum3; 
         }
 
-        if (researchnr == 1 && gamermaster.valuenum4 > 0 && gamerdata.credits >= gamermaster.valuenum4) // fee 2
+        if (researchnr == 1 && done == 0 && gamermaster.valuenum4 > 0 && gamerdata.credits >= gamermaster.valuenum4) // fee 2
         {
             whatresearch();
             gamerdata.credits -= gamermaster.valuenum4; 
@@ -45,7 +45,7 @@ public class startresearchbtn : MonoBehaviour
             gamerdata.researchpoints -= gamermaster.valuenum5; 
         }
 
-        if (researchnr == 2 && gamermaster.valuenum6 > 0 && gamerdata.credits >= gamermaster.valuenum6) // fee 2
+        if (researchnr == 2 && done == 0 && gamermaster.valuenum6 > 0 && gamerdata.credits >= gamermaster.valuenum6) // fee 2
         {
             whatresearch();
             gamerdata.credits -= gamermaster.valuenum6; 
@@ -57,7 +57,7 @@ public class startresearchbtn : MonoBehaviour
             gamerdata.researchpoints -= gamermaster.valuenum7; 
         }
 
-        if (researchnr == 3 && gamermaster.valuenum8 > 0 && gamerdata.credits >= gamermaster.valuenum8) // fee 2
+        if (researchnr == 3 && done == 0 && gamermaster.valuenum8 > 0 && gamerdata.credits >= gamermaster.valuenum8) // fee 2
         {
             whatresearch();
             gamerdata.credits -= gamermaster.valuenum8; 
