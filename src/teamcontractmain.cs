@@ -29,7 +29,7 @@ public class teamcontractmain : MonoBehaviour {
 		// Contracts under $1000 lose 3 per point instead of 23.
 		if(salary < 1000){convertsiffra = 3;}
 		startsalary = salary;
-		stagemaster.mentality = bonus / 100;		
+		stagemaster.mentality = bonus / 100f;		
 	}
 	
 	void Update()

@@ -279,6 +279,9 @@ public class OrganisationTests
 		Assert.Equal("$" + (2000 - 10 * 23) + " /week", contract.salarytext.text);
 		Game.Click(StandIn.Place<negotiatebtn>("negotiate"));
 		Assert.Equal((1770, 10, 1), (gamerdata.neutralrank3, gamerdata.totalvods, gamerdata.vodviews4));
+		contract.gameObject.SetActive(false);
+		contract.gameObject.SetActive(true); // opened again, the stored bonus of 10 reads back
+		Assert.Equal(0.1f, stagemaster.mentality, 0.001f);
 		Game.NothingLogged();
 	}
 
