@@ -508,10 +508,9 @@ public partial class simgameteam : MonoBehaviour
 	private void positivrunda()
 	{
 		this.player2kills -= 4;
-		int num = 1;
 		this.myteampower++;
 		this.enemypower--;
-		gamerdata.curmorale += num;
+		gamerdata.curmorale += 1;
 		base.StartCoroutine("plusmoraleteambubbles");
 		this.happy.SetActive(false);
 		this.angry.SetActive(false);
@@ -524,8 +523,7 @@ public partial class simgameteam : MonoBehaviour
 	private void moraledecrease()
 	{
 		// Integer Random.Range excludes its upper bound, so this yields 3 or 4, never 5.
-		int num = UnityEngine.Random.Range(3, 5);
-		gamerdata.curmorale -= num;
+		gamerdata.curmorale -= UnityEngine.Random.Range(3, 5);
 		this.happy.SetActive(false);
 		this.angry.SetActive(false);
 		this.angry.SetActive(true);
@@ -540,10 +538,8 @@ public partial class simgameteam : MonoBehaviour
 		this.player2kills += 4;
 		this.myteampower--;
 		this.enemypower++;
-		int num = 2;
-		int num2 = 1;
-		gamerdata.curmorale -= num;
-		gamerdata.curenergy -= num2;
+		gamerdata.curmorale -= 2;
+		gamerdata.curenergy -= 1;
 	}
 
 	/// <summary>
@@ -591,8 +587,7 @@ public partial class simgameteam : MonoBehaviour
 		{
 			// Integer Random.Range(1, 15) returns 1 to 14, so team 1 scores on one strong round in
 			// 14. okgoaltext runs on every round either way.
-			int num = UnityEngine.Random.Range(1, 15);
-			if (num == 1)
+			if (UnityEngine.Random.Range(1, 15) == 1)
 			{
 				this.goalscore1++;
 			}
@@ -636,8 +631,7 @@ public partial class simgameteam : MonoBehaviour
 		if (this.teamgametype == 8)
 		{
 			// Returns 1 to 34, so an accurate round gives a goal one time in 34.
-			int num = UnityEngine.Random.Range(1, 35);
-			if (num == 1)
+			if (UnityEngine.Random.Range(1, 35) == 1)
 			{
 				this.goalscore1++;
 			}
@@ -730,8 +724,7 @@ public partial class simgameteam : MonoBehaviour
 		{
 			// Returns 1 to 7, so the other side scores on one strong round in 7, twice as often as
 			// team 1 does on its strong rounds.
-			int num = UnityEngine.Random.Range(1, 8);
-			if (num == 1)
+			if (UnityEngine.Random.Range(1, 8) == 1)
 			{
 				this.goalscore2++;
 			}
@@ -792,8 +785,7 @@ public partial class simgameteam : MonoBehaviour
 		if (this.teamgametype == 8)
 		{
 			// Returns 1 to 15, so the chance is one in 15.
-			int num = UnityEngine.Random.Range(1, 16);
-			if (num == 1)
+			if (UnityEngine.Random.Range(1, 16) == 1)
 			{
 				this.goalscore2++;
 			}
