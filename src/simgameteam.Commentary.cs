@@ -12,47 +12,47 @@ public partial class simgameteam : MonoBehaviour
     /// </summary>
     private void commentsevent()
 	{
-		// num chooses the wording for roll 1 only. It is 1 for genres 1, 2, 6 and 8, where the
+		// teamwording chooses the wording for roll 1 only. It is 1 for genres 1, 2, 6 and 8, where the
 		// lines are about your team, and 0 for genres 3, 4, 5 and 7, where the lines are about
 		// yourself. It starts at 0, so a teamgametype outside 1 to 8 falls back to the solo
 		// wording.
-		int num = 0;
+		int teamwording = 0;
 		if (teamgametype == 1)
 		{
-			num = 1;
+			teamwording = 1;
 		}
 		if (teamgametype == 2)
 		{
-			num = 1;
+			teamwording = 1;
 		}
 		if (teamgametype == 3)
 		{
-			num = 0;
+			teamwording = 0;
 		}
 		if (teamgametype == 4)
 		{
-			num = 0;
+			teamwording = 0;
 		}
 		if (teamgametype == 5)
 		{
-			num = 0;
+			teamwording = 0;
 		}
 		if (teamgametype == 6)
 		{
-			num = 1;
+			teamwording = 1;
 		}
 		if (teamgametype == 7)
 		{
-			num = 0;
+			teamwording = 0;
 		}
 		if (teamgametype == 8)
 		{
-			num = 1;
+			teamwording = 1;
 		}
 		// The ranks are tested with separate ifs rather than a switch. A rank outside 0 to 4
 		// therefore matches nothing, and eventtext keeps whatever it held before, because rolls 1
 		// and 2 never clear it.
-		if (num == 1 && commentroll == 1)
+		if (teamwording == 1 && commentroll == 1)
 		{
 			// Rank 4 lights amazingbg and rank 3 lights winbg. Rank 2 lights nothing. Ranks 1 and
 			// 0 both light losbg. Rolls 1 and 2 never touch match state.
@@ -83,9 +83,9 @@ public partial class simgameteam : MonoBehaviour
 				losbg.SetActive(true);
 			}
 		}
-		// This is the same five-rank ladder as above, in first-person wording. num is only ever 0
+		// This is the same five-rank ladder as above, in first-person wording. teamwording is only ever 0
 		// or 1, so exactly one of the two roll-1 blocks can run in a call.
-		if (num == 0 && commentroll == 1)
+		if (teamwording == 0 && commentroll == 1)
 		{
 			if (spelare1rankb == 4)
 			{
@@ -112,7 +112,7 @@ public partial class simgameteam : MonoBehaviour
 				losbg.SetActive(true);
 			}
 		}
-		// Roll 2 does not look at teamgametype or num. Every genre gets the same five lines,
+		// Roll 2 does not look at teamgametype or teamwording. Every genre gets the same five lines,
 		// picked by rank alone, with the same backgrounds as roll 1.
 		if (commentroll == 2)
 		{
@@ -147,12 +147,12 @@ public partial class simgameteam : MonoBehaviour
 		// goalscore2 in genre 8.
 		if (commentroll == 3)
 		{
-			// With int arguments Random.Range excludes the upper bound, so num2 is 1, 2 or 3, each
+			// With int arguments Random.Range excludes the upper bound, so tacticroll is 1, 2 or 3, each
 			// about one time in three. 1 comments on mentality, 2 on playstyle and 3 on focus.
-			// Raising the bound to add a fourth setting needs a matching if (num2 == 4) block, or
+			// Raising the bound to add a fourth setting needs a matching if (tacticroll == 4) block, or
 			// that roll shows an empty line.
-			int num2 = UnityEngine.Random.Range(1, 4);
-			if (num2 == 1)
+			int tacticroll = UnityEngine.Random.Range(1, 4);
+			if (tacticroll == 1)
 			{
 				// eventtext is emptied before the lookup. If teamgametype is outside 1 to 8, the
 				// setting is neither exactly 1f nor 0f, or the rank is outside 0 to 4, the player
@@ -736,7 +736,7 @@ public partial class simgameteam : MonoBehaviour
 			// playstylesuccess and playstylefailure as the markers. Genres 3, 5 and 7 swap in
 			// "moves", "combo" and "driving" wording at some ranks, and the other genres share the
 			// genre 1 text.
-			if (num2 == 2)
+			if (tacticroll == 2)
 			{
 				// Cleared first for the same reason as in the mentality branch. An unmatched
 				// genre, setting or rank leaves a blank line.
@@ -1297,7 +1297,7 @@ public partial class simgameteam : MonoBehaviour
 			}
 			// The focus branch marks with focussuccess and focusfailure. Offensive is 1f and
 			// defensive is 0f, both compared exactly.
-			if (num2 == 3)
+			if (tacticroll == 3)
 			{
 				// Cleared before the lookup, so an unmatched genre, focus value or rank shows an
 				// empty line.
@@ -1871,257 +1871,257 @@ public partial class simgameteam : MonoBehaviour
 			{
 				// Range(1, 8) yields 1 to 7, one value per line below, so each dominatecomment has
 				// a 1 in 7 chance. Adding an eighth line needs the bound raised to 9.
-				int num3 = UnityEngine.Random.Range(1, 8);
-				if (num3 == 1)
+				int dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment = "You help win a major teamfight";
 				}
-				if (num3 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment = "You helped to wipe the other team";
 				}
-				if (num3 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment = "You secured a major objective";
 				}
-				if (num3 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment = "You crushed the other team";
 				}
-				if (num3 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment = "You helped to secure a major objective";
 				}
-				if (num3 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment = "You helped to win an important 5v5 teamfight";
 				}
-				if (num3 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment = "You dominated in a teamfight";
 				}
 				// Range(1, 21) yields 1 to 20, one value per line below. Each text has a 1 in 20
 				// chance unless it appears at more than one value.
-				int num4 = UnityEngine.Random.Range(1, 21);
-				if (num4 == 1)
+				int winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment = "You helped to win a 2v2 fight";
 				}
-				if (num4 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment = "You won a minor teamfight";
 				}
-				if (num4 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment = "You took a minor objective";
 				}
-				if (num4 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment = "You died but helped to win a teamfight";
 				}
-				if (num4 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment = "You secured a minor objective";
 				}
-				if (num4 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment = "You are last standing in a teamfight";
 				}
-				if (num4 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment = "You secured minor objective";
 				}
-				if (num4 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment = "You won a 3v2 fight";
 				}
-				if (num4 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment = "You won a 4v2 fight";
 				}
-				if (num4 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment = "You won a 2v3 fight";
 				}
-				if (num4 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment = "You won a 3v3 fight";
 				}
-				if (num4 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment = "You won a 4v3 fight";
 				}
-				if (num4 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment = "You won a 1v2 fight";
 				}
-				if (num4 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment = "You won a 5v4 fight";
 				}
-				if (num4 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment = "You won a 5v3 fight";
 				}
-				if (num4 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment = "You won a 1v1 fight";
 				}
-				if (num4 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment = "You won an important 1v1 duel";
 				}
-				if (num4 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment = "You baited an enemy into a bad spot";
 				}
-				if (num4 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment = "You survived a close teamfight";
 				}
-				if (num4 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment = "You won a 1v1 duel and secured minor objective";
 				}
-				// num3 is reused for the losing list. The first draw is already stored in
+				// dominateroll is reused for the losing list. The first draw is already stored in
 				// dominatecomment, so nothing is lost, and the two draws are independent of each
 				// other.
-				num3 = UnityEngine.Random.Range(1, 8);
-				if (num3 == 1)
+				dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment2 = "You lost a major teamfight";
 				}
-				if (num3 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment2 = "Your team got wiped out";
 				}
-				if (num3 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment2 = "You team lost a major objective";
 				}
-				if (num3 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment2 = "You died and your team lost an even teamfight";
 				}
-				if (num3 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment2 = "You died and enemy team scored a major objective";
 				}
-				if (num3 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment2 = "You died and lost that 5v5 teamfight";
 				}
-				if (num3 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment2 = "You got outplayed that teamfight";
 				}
 				// Values 3, 5 and 7 all give "You lost a minor objective", so that text comes up 3
 				// times in 20 (15%). Every other losing line comes up 1 time in 20.
-				num4 = UnityEngine.Random.Range(1, 21);
-				if (num4 == 1)
+				winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment2 = "You lost a 2v2 fight";
 				}
-				if (num4 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment2 = "You died and lost a minor teamfight";
 				}
-				if (num4 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment2 = "You lost a minor objective";
 				}
-				if (num4 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment2 = "You lost a teamfight";
 				}
-				if (num4 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment2 = "You lost a minor objective";
 				}
-				if (num4 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment2 = "You died in a close teamfight";
 				}
-				if (num4 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment2 = "You lost a minor objective";
 				}
-				if (num4 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment2 = "You lost a 3v2 fight";
 				}
-				if (num4 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment2 = "You lost a 4v2 fight";
 				}
-				if (num4 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment2 = "You lost a 2v3 fight";
 				}
-				if (num4 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment2 = "You lost a 3v3 fight";
 				}
-				if (num4 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment2 = "You lost a 4v3 fight";
 				}
-				if (num4 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment2 = "You lost a 1v2 fight";
 				}
-				if (num4 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment2 = "You lost a 5v4 fight";
 				}
-				if (num4 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment2 = "You lost a 5v3 fight";
 				}
-				if (num4 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment2 = "You lost a 2v1 fight";
 				}
-				if (num4 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment2 = "You lost a 1v1 fight";
 				}
-				if (num4 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment2 = "You got baited into a bad spot";
 				}
-				if (num4 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment2 = "You got ambushed and died";
 				}
-				if (num4 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment2 = "You lost a 1v1 duel";
 				}
 				// Range(1, 7) gives 1 to 6, matching the six lines below. Genres 1 and 4 are the
 				// only ones whose halftime text varies.
-				int num5 = UnityEngine.Random.Range(1, 7);
-				if (num5 == 1)
+				int halftimeroll = UnityEngine.Random.Range(1, 7);
+				if (halftimeroll == 1)
 				{
 					halftime = "Lanephase over at this point";
 				}
-				if (num5 == 2)
+				if (halftimeroll == 2)
 				{
 					halftime = "All T2 towers are down";
 				}
-				if (num5 == 3)
+				if (halftimeroll == 3)
 				{
 					halftime = "All lanes are pushed";
 				}
-				if (num5 == 4)
+				if (halftimeroll == 4)
 				{
 					halftime = "Major Objective is down";
 				}
-				if (num5 == 5)
+				if (halftimeroll == 5)
 				{
 					halftime = "All T1 towers are down";
 				}
-				if (num5 == 6)
+				if (halftimeroll == 6)
 				{
 					halftime = "Towers are down on both sides";
 				}
@@ -2130,238 +2130,238 @@ public partial class simgameteam : MonoBehaviour
 			// from a list.
 			if (teamgametype == 2)
 			{
-				int num6 = UnityEngine.Random.Range(1, 8);
-				if (num6 == 1)
+				int dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment = "Dominated the round";
 				}
-				if (num6 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment = "Wiped the other team";
 				}
-				if (num6 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment = "Dominated that aimbattle";
 				}
-				if (num6 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment = "Crushed the other team";
 				}
-				if (num6 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment = "Secured both objectives";
 				}
-				if (num6 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment = "Won that 5v5 aimbattle";
 				}
-				if (num6 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment = "Your aim is GODLIKE!";
 				}
 				// Some texts repeat in this list. "Won the round" sits at 1, 6 and 7, so it comes
 				// up 3 times in 20. "Secured objective A" (3 and 12) and "Secured the objective"
 				// (5 and 17) each come up 2 times in 20. Every other line comes up 1 time in 20.
-				int num7 = UnityEngine.Random.Range(1, 21);
-				if (num7 == 1)
+				int winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment = "Won the round";
 				}
-				if (num7 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment = "Won a major aimbattle";
 				}
-				if (num7 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment = "Secured objective A";
 				}
-				if (num7 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment = "Secured objective B";
 				}
-				if (num7 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment = "Secured the objective";
 				}
-				if (num7 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment = "Won the round";
 				}
-				if (num7 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment = "Won the round";
 				}
-				if (num7 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment = "Won a 3v2 aimbattle";
 				}
-				if (num7 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment = "Won a 4v2 aimbattle";
 				}
-				if (num7 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment = "Won a 2v3 aimbattle";
 				}
-				if (num7 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment = "Won a 3v3 fight";
 				}
-				if (num7 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment = "Secured objective A";
 				}
-				if (num7 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment = "Won a 1v2 fight";
 				}
-				if (num7 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment = "Won a 5v4 fight";
 				}
-				if (num7 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment = "Won a 5v3 fight";
 				}
-				if (num7 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment = "Won a 5v5 aimbattle";
 				}
-				if (num7 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment = "Secured the objective";
 				}
-				if (num7 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment = "You survived enemy flank maneuver";
 				}
-				if (num7 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment = "You survived a close aimbattle";
 				}
-				if (num7 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment = "You won a 1v1 duel and secured a objective";
 				}
-				// The second draw into num6 is independent of the first. dominatecomment already
+				// The second draw into dominateroll is independent of the first. dominatecomment already
 				// holds the first result.
-				num6 = UnityEngine.Random.Range(1, 8);
-				if (num6 == 1)
+				dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment2 = "You lost a major aimbattle";
 				}
-				if (num6 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment2 = "Your team got wiped out";
 				}
-				if (num6 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment2 = "You team lost a objective";
 				}
-				if (num6 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment2 = "You died and your team lost an even aimbattle";
 				}
-				if (num6 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment2 = "You died and enemy team secured a objective";
 				}
-				if (num6 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment2 = "You died and lost a 5v5 aimbattle";
 				}
-				if (num6 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment2 = "Your aim is terrible";
 				}
 				// The losing list repeats at the same values. "Lost the round" comes up 3 times in
 				// 20 (1, 6 and 7). "Lost objective A" (3 and 12) and "Lost the objective" (5 and
 				// 17) each come up 2 times in 20.
-				num7 = UnityEngine.Random.Range(1, 21);
-				if (num7 == 1)
+				winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment2 = "Lost the round";
 				}
-				if (num7 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment2 = "Lost a major aimbattle";
 				}
-				if (num7 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment2 = "Lost objective A";
 				}
-				if (num7 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment2 = "Lost objective B";
 				}
-				if (num7 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment2 = "Lost the objective";
 				}
-				if (num7 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment2 = "Lost the round";
 				}
-				if (num7 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment2 = "Lost the round";
 				}
-				if (num7 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment2 = "Lost a 3v2 aimbattle";
 				}
-				if (num7 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment2 = "Lost a 4v2 aimbattle";
 				}
-				if (num7 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment2 = "Lost a 2v3 aimbattle";
 				}
-				if (num7 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment2 = "Lost a 3v3 fight";
 				}
-				if (num7 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment2 = "Lost objective A";
 				}
-				if (num7 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment2 = "Lost a 1v2 fight";
 				}
-				if (num7 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment2 = "Lost a 5v4 fight";
 				}
-				if (num7 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment2 = "Lost a 5v3 fight";
 				}
-				if (num7 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment2 = "Lost a 5v5 aimbattle";
 				}
-				if (num7 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment2 = "Lost the objective";
 				}
-				if (num7 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment2 = "You died in an enemy flank maneuver";
 				}
-				if (num7 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment2 = "You died in a close aimbattle";
 				}
-				if (num7 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment2 = "You died in a 1v1 duel and lost a objective";
 				}
 				// Range(1, 2) can only return 1, so genre 2 always gets "HALF-TIME". A second
 				// halftime line would need the upper bound raised to 3 as well as a new if.
-				int num8 = UnityEngine.Random.Range(1, 2);
-				if (num8 == 1)
+				int halftimeroll = UnityEngine.Random.Range(1, 2);
+				if (halftimeroll == 1)
 				{
 					halftime = "HALF-TIME";
 				}
@@ -2369,231 +2369,231 @@ public partial class simgameteam : MonoBehaviour
 			// In genre 3 halftime is always cleared, never filled with text.
 			if (teamgametype == 3)
 			{
-				int num9 = UnityEngine.Random.Range(1, 8);
-				if (num9 == 1)
+				int dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment = "You just pulled a really great card";
 				}
-				if (num9 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment = "You are flooding the board";
 				}
-				if (num9 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment = "Seems really hard to counter your board";
 				}
-				if (num9 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment = "You played some good cards";
 				}
-				if (num9 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment = "You played some really great cards";
 				}
-				if (num9 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment = "Your deck is superior";
 				}
-				if (num9 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment = "You are dominating the board";
 				}
-				int num10 = UnityEngine.Random.Range(1, 21);
-				if (num10 == 1)
+				int winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment = "You got a couple of good cards";
 				}
-				if (num10 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment = "You did a really great turn";
 				}
-				if (num10 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment = "You did a good turn";
 				}
-				if (num10 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment = "You cleared a great card";
 				}
-				if (num10 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment = "You cleared a good card";
 				}
-				if (num10 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment = "You cleared a decent card";
 				}
-				if (num10 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment = "You are winning the board";
 				}
-				if (num10 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment = "You cleared the board";
 				}
-				if (num10 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment = "You outplayed opponent";
 				}
-				if (num10 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment = "You got a good card";
 				}
-				if (num10 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment = "You got something good";
 				}
-				if (num10 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment = "You are pressuring";
 				}
-				if (num10 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment = "Your structure of the board looks good";
 				}
-				if (num10 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment = "You cleared a card";
 				}
-				if (num10 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment = "You cleared 2 cards";
 				}
-				if (num10 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment = "You cleared 3 cards";
 				}
-				if (num10 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment = "You cleared 4 cards";
 				}
-				if (num10 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment = "You baited and trapped opponent, good move";
 				}
-				if (num10 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment = "Good setup";
 				}
-				if (num10 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment = "Good trade";
 				}
-				num9 = UnityEngine.Random.Range(1, 8);
-				if (num9 == 1)
+				dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment2 = "You pulled a really bad card";
 				}
-				if (num9 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment2 = "Opponent is flooding the board";
 				}
-				if (num9 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment2 = "Seems really tricky to clear opponents board";
 				}
-				if (num9 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment2 = "You played some bad cards";
 				}
-				if (num9 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment2 = "You played some really bad cards";
 				}
-				if (num9 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment2 = "Your deck is inferior";
 				}
-				if (num9 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment2 = "You lost the entire board";
 				}
-				num10 = UnityEngine.Random.Range(1, 21);
-				if (num10 == 1)
+				winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment2 = "You got a couple of bad cards";
 				}
-				if (num10 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment2 = "You did a really bad turn";
 				}
-				if (num10 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment2 = "You did a bad turn";
 				}
-				if (num10 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment2 = "You lost a great card";
 				}
-				if (num10 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment2 = "You lost a good card";
 				}
-				if (num10 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment2 = "You lost a decent card";
 				}
-				if (num10 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment2 = "You are losing the board";
 				}
-				if (num10 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment2 = "You lost the board";
 				}
-				if (num10 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment2 = "You got outplayed";
 				}
-				if (num10 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment2 = "You got a bad card";
 				}
-				if (num10 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment2 = "You got nothing good";
 				}
-				if (num10 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment2 = "You are getting pressured";
 				}
-				if (num10 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment2 = "Your structure of the board looks bad";
 				}
-				if (num10 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment2 = "You lost a card";
 				}
-				if (num10 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment2 = "You lost 2 cards";
 				}
-				if (num10 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment2 = "You lost 3 cards";
 				}
-				if (num10 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment2 = "You lost 4 cards";
 				}
-				if (num10 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment2 = "You got baited and trapped, wrong move";
 				}
-				if (num10 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment2 = "Bad setup";
 				}
-				if (num10 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment2 = "Bad trade";
 				}
 				// Range(1, 2) can only return 1, so for card games halftime is always set to the
 				// empty string. Because it is assigned on every roll-4 call, a halftime text left
 				// over from an earlier call in another genre is overwritten.
-				int num11 = UnityEngine.Random.Range(1, 2);
-				if (num11 == 1)
+				int halftimeroll = UnityEngine.Random.Range(1, 2);
+				if (halftimeroll == 1)
 				{
 					halftime = string.Empty;
 				}
@@ -2601,249 +2601,249 @@ public partial class simgameteam : MonoBehaviour
 			// Genre 4 and genre 1 are the two genres with six varied halftime lines.
 			if (teamgametype == 4)
 			{
-				int num12 = UnityEngine.Random.Range(1, 8);
-				if (num12 == 1)
+				int dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment = "Perfect execution of that attack";
 				}
-				if (num12 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment = "You won a huge battle with great unit positioning";
 				}
-				if (num12 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment = "You crushed a large army of enemy units";
 				}
-				if (num12 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment = "You are managing your army perfectly";
 				}
-				if (num12 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment = "You turned the tide of a battle at enemy base";
 				}
-				if (num12 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment = "You punished the opponent for playing too greedy";
 				}
-				if (num12 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment = "You dominated that huge battle with a large army";
 				}
-				int num13 = UnityEngine.Random.Range(1, 21);
-				if (num13 == 1)
+				int winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment = "You won a battle with spread defense";
 				}
-				if (num13 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment = "You won a minor battle with ranged and kiting";
 				}
-				if (num13 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment = "You won a battle with spread attack";
 				}
-				if (num13 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment = "You won a minor battle with flank attack";
 				}
-				if (num13 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment = "You defended your expansion base";
 				}
-				if (num13 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment = "You destroyed enemy expansion base";
 				}
-				if (num13 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment = "Perfect defense against enemy attack";
 				}
-				if (num13 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment = "You won a battle with surround attack";
 				}
-				if (num13 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment = "You won a battle with surround defense";
 				}
-				if (num13 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment = "You found a gap in enemy defenses";
 				}
-				if (num13 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment = "Perfect defense against enemy attack";
 				}
-				if (num13 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment = "You defended your base from a rush attack";
 				}
-				if (num13 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment = "You retreated you main army to safe location";
 				}
-				if (num13 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment = "You won a minor battle in the middle of the map";
 				}
-				if (num13 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment = "You won a minor battle at enemy base";
 				}
-				if (num13 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment = "You won a minor battle outside your base";
 				}
-				if (num13 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment = "You won an important battle to secure resources";
 				}
-				if (num13 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment = "Your workers survived enemy rush attack";
 				}
-				if (num13 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment = "You survived a close similarly-sized army battle";
 				}
-				if (num13 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment = "Your scout unit has found enemy expansion base";
 				}
-				num12 = UnityEngine.Random.Range(1, 8);
-				if (num12 == 1)
+				dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment2 = "You lost a huge army in that battle";
 				}
-				if (num12 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment2 = "Almost all your units got wiped out";
 				}
-				if (num12 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment2 = "You lost your expansion base to the enemy";
 				}
-				if (num12 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment2 = "You lost a large number of units in a battle";
 				}
-				if (num12 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment2 = "Enemy turned the tide of an important battle";
 				}
-				if (num12 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment2 = "You got punished for playing too greedy";
 				}
-				if (num12 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment2 = "Enemy dominated that battle with a large army";
 				}
-				num13 = UnityEngine.Random.Range(1, 21);
-				if (num13 == 1)
+				winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment2 = "Enemy won a battle with spread defense";
 				}
-				if (num13 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment2 = "Enemy won a minor battle with ranged and kiting";
 				}
-				if (num13 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment2 = "Enemy won a battle with great unit positioning";
 				}
-				if (num13 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment2 = "Enemy won a minor battle with flank attack";
 				}
-				if (num13 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment2 = "Your attack on enemy base failed";
 				}
-				if (num13 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment2 = "You have lost your expansion base to the enemy";
 				}
-				if (num13 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment2 = "You are low on resources";
 				}
-				if (num13 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment2 = "You failed defense against enemy attack";
 				}
-				if (num13 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment2 = "You lost a battle with surround defense";
 				}
-				if (num13 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment2 = "Enemy found a gap in your defenses";
 				}
-				if (num13 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment2 = "You just lost your most powerful units";
 				}
-				if (num13 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment2 = "Enemy rush attack destroyed many buildings";
 				}
-				if (num13 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment2 = "Your army got destroyed by enemy flank attack";
 				}
-				if (num13 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment2 = "You lost minor battle to enemy surround attack";
 				}
-				if (num13 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment2 = "You lost minor battle to enemy spread attack";
 				}
-				if (num13 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment2 = "You lost a minor battle outside your base";
 				}
-				if (num13 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment2 = "You lost an important battle to secure resources";
 				}
-				if (num13 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment2 = "Your workers died from enemy rush attack";
 				}
-				if (num13 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment2 = "You lost a close similarly-sized army battle";
 				}
-				if (num13 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment2 = "Opponent scout has found your expansion base";
 				}
 				// Range(1, 7) yields 1 to 6, one value per halftime line below, each 1 in 6.
-				int num14 = UnityEngine.Random.Range(1, 7);
-				if (num14 == 1)
+				int halftimeroll = UnityEngine.Random.Range(1, 7);
+				if (halftimeroll == 1)
 				{
 					halftime = "Both players has fully upgraded units";
 				}
-				if (num14 == 2)
+				if (halftimeroll == 2)
 				{
 					halftime = "Both players has powerful units on the board";
 				}
-				if (num14 == 3)
+				if (halftimeroll == 3)
 				{
 					halftime = "Both players avoiding direct confrontation";
 				}
-				if (num14 == 4)
+				if (halftimeroll == 4)
 				{
 					halftime = "Both players are scouting for each other";
 				}
-				if (num14 == 5)
+				if (halftimeroll == 5)
 				{
 					halftime = "Both players are low on resources";
 				}
-				if (num14 == 6)
+				if (halftimeroll == 6)
 				{
 					halftime = "Both players are focusing on rush attacks";
 				}
@@ -2852,235 +2852,235 @@ public partial class simgameteam : MonoBehaviour
 			// below. Halftime is always cleared.
 			if (teamgametype == 5)
 			{
-				int num15 = UnityEngine.Random.Range(1, 8);
-				if (num15 == 1)
+				int dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment = "Superb combo";
 				}
-				if (num15 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment = "Perfect combo";
 				}
-				if (num15 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment = "Superb blocking";
 				}
-				if (num15 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment = "Perfect blocking";
 				}
-				if (num15 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment = "Superb anti air";
 				}
-				if (num15 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment = "Perfect anti air";
 				}
-				if (num15 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment = "Perfect throw lockdown";
 				}
-				int num16 = UnityEngine.Random.Range(1, 21);
-				if (num16 == 1)
+				int winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment = "You got the corner pressure";
 				}
-				if (num16 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment = "Great poke";
 				}
-				if (num16 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment = "Amazing poke";
 				}
-				if (num16 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment = "Great counter";
 				}
-				if (num16 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment = "Amazing counter";
 				}
-				if (num16 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment = "Great dodge";
 				}
-				if (num16 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment = "Amazing dodge";
 				}
-				if (num16 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment = "Short successful combo, nicely done";
 				}
-				if (num16 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment = "Medium successful combo, great work";
 				}
-				if (num16 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment = "Long successful combo, beautifully crafted";
 				}
-				if (num16 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment = "Pressuring really well";
 				}
-				if (num16 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment = "Great bait into a air combo";
 				}
-				if (num16 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment = "Throw lockdown";
 				}
-				if (num16 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment = "Stunned opponent";
 				}
-				if (num16 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment = "Your air attacks are really damaging";
 				}
-				if (num16 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment = "Your ground attacks are really damaging";
 				}
-				if (num16 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment = "Your defence is solid";
 				}
-				if (num16 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment = "Your counters are on point";
 				}
-				if (num16 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment = "Your poke is really hurting";
 				}
-				if (num16 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment = "You got great spacing, keep it up";
 				}
 				// The seven values hold four distinct texts. "Failed combo" (1, 2), "Failed
 				// blocking" (3, 4) and "Failed anti air" (5, 6) each come up 2 times in 7. "Failed
 				// throw lockdown" comes up 1 time in 7.
-				num15 = UnityEngine.Random.Range(1, 8);
-				if (num15 == 1)
+				dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment2 = "Failed combo";
 				}
-				if (num15 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment2 = "Failed combo";
 				}
-				if (num15 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment2 = "Failed blocking";
 				}
-				if (num15 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment2 = "Failed blocking";
 				}
-				if (num15 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment2 = "Failed anti air";
 				}
-				if (num15 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment2 = "Failed anti air";
 				}
-				if (num15 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment2 = "Failed throw lockdown";
 				}
 				// "Failed dodge" sits at both 6 and 7, so it comes up 2 times in 20. The other
 				// texts here come up 1 time in 20.
-				num16 = UnityEngine.Random.Range(1, 21);
-				if (num16 == 1)
+				winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment2 = "You are stuck in the corner";
 				}
-				if (num16 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment2 = "Poke got countered";
 				}
-				if (num16 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment2 = "You are getting poked";
 				}
-				if (num16 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment2 = "Failed counter";
 				}
-				if (num16 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment2 = "You got countered";
 				}
-				if (num16 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment2 = "Failed dodge";
 				}
-				if (num16 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment2 = "Failed dodge";
 				}
-				if (num16 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment2 = "Opponent landed a short successful combo";
 				}
-				if (num16 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment2 = "Opponent landed a medium successful combo";
 				}
-				if (num16 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment2 = "Opponent landed a long successful combo";
 				}
-				if (num16 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment2 = "Getting pressured";
 				}
-				if (num16 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment2 = "You got baited into a air combo";
 				}
-				if (num16 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment2 = "You got throw lockdowned";
 				}
-				if (num16 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment2 = "You got stunned";
 				}
-				if (num16 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment2 = "Air attacks are really damaging you";
 				}
-				if (num16 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment2 = "Ground attacks are really damaging you";
 				}
-				if (num16 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment2 = "Your defence is not effective";
 				}
-				if (num16 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment2 = "Your counters are getting punished";
 				}
-				if (num16 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment2 = "Your poke is getting countered hard";
 				}
-				if (num16 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment2 = "You got terrible spacing";
 				}
 				// Range(1, 2) always returns 1, so halftime is always emptied for this genre,
 				// overwriting any earlier text.
-				int num17 = UnityEngine.Random.Range(1, 2);
-				if (num17 == 1)
+				int halftimeroll = UnityEngine.Random.Range(1, 2);
+				if (halftimeroll == 1)
 				{
 					halftime = string.Empty;
 				}
@@ -3089,231 +3089,231 @@ public partial class simgameteam : MonoBehaviour
 			// is always cleared.
 			if (teamgametype == 6)
 			{
-				int num18 = UnityEngine.Random.Range(1, 8);
-				if (num18 == 1)
+				int dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment = "You help win a major battle";
 				}
-				if (num18 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment = "You helped to wipe the other team";
 				}
-				if (num18 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment = "You secured a major objective";
 				}
-				if (num18 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment = "You crushed the other team";
 				}
-				if (num18 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment = "You helped to secure a major objective";
 				}
-				if (num18 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment = "You helped to win an important battle";
 				}
-				if (num18 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment = "You dominated in a major battle";
 				}
-				int num19 = UnityEngine.Random.Range(1, 21);
-				if (num19 == 1)
+				int winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment = "You helped win a 2v2 fight";
 				}
-				if (num19 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment = "You won a minor skirmish";
 				}
-				if (num19 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment = "You took a minor objective";
 				}
-				if (num19 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment = "You died but helped to win a fight";
 				}
-				if (num19 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment = "You secured a minor objective";
 				}
-				if (num19 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment = "You are last standing in a minor skirmish";
 				}
-				if (num19 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment = "You secured minor objective";
 				}
-				if (num19 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment = "You won a 3v2 fight";
 				}
-				if (num19 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment = "You won a 4v2 fight";
 				}
-				if (num19 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment = "You won a 2v3 fight";
 				}
-				if (num19 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment = "You won a 3v3 fight";
 				}
-				if (num19 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment = "You won a 4v3 fight";
 				}
-				if (num19 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment = "You won a 1v2 fight";
 				}
-				if (num19 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment = "You won a 5v4 fight";
 				}
-				if (num19 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment = "You won a 5v3 fight";
 				}
-				if (num19 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment = "You won a 1v1 fight";
 				}
-				if (num19 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment = "You won an important 1v1 duel";
 				}
-				if (num19 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment = "You baited an enemy into a bad spot";
 				}
-				if (num19 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment = "You survived a close skirmish";
 				}
-				if (num19 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment = "You won a 1v1 duel and secured minor objective";
 				}
-				num18 = UnityEngine.Random.Range(1, 8);
-				if (num18 == 1)
+				dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment2 = "You lost a major battle";
 				}
-				if (num18 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment2 = "Your team got wiped out";
 				}
-				if (num18 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment2 = "You team lost a major objective";
 				}
-				if (num18 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment2 = "You died and your team lost an even battle";
 				}
-				if (num18 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment2 = "You died and enemy team got a major objective";
 				}
-				if (num18 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment2 = "You died and lost 5v5 battle";
 				}
-				if (num18 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment2 = "You got outplayed in a major battle";
 				}
 				// As in genre 1, values 3, 5 and 7 all give "You lost a minor objective", so that
 				// text comes up 3 times in 20.
-				num19 = UnityEngine.Random.Range(1, 21);
-				if (num19 == 1)
+				winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment2 = "You lost a 2v2 fight";
 				}
-				if (num19 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment2 = "You died and lost a minor skirmish";
 				}
-				if (num19 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment2 = "You lost a minor objective";
 				}
-				if (num19 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment2 = "You lost a minor skirmish";
 				}
-				if (num19 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment2 = "You lost a minor objective";
 				}
-				if (num19 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment2 = "You died in a close skirmish";
 				}
-				if (num19 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment2 = "You lost a minor objective";
 				}
-				if (num19 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment2 = "You lost a 3v2 fight";
 				}
-				if (num19 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment2 = "You lost a 4v2 fight";
 				}
-				if (num19 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment2 = "You lost a 2v3 fight";
 				}
-				if (num19 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment2 = "You lost a 3v3 fight";
 				}
-				if (num19 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment2 = "You lost a 4v3 fight";
 				}
-				if (num19 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment2 = "You lost a 1v2 fight";
 				}
-				if (num19 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment2 = "You lost a 5v4 fight";
 				}
-				if (num19 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment2 = "You lost a 5v3 fight";
 				}
-				if (num19 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment2 = "You lost a 2v1 fight";
 				}
-				if (num19 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment2 = "You lost a 1v1 fight";
 				}
-				if (num19 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment2 = "You got baited into a bad spot";
 				}
-				if (num19 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment2 = "You got ambushed and died";
 				}
-				if (num19 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment2 = "You lost a 1v1 duel";
 				}
 				// Always 1, so halftime is always emptied here too.
-				int num20 = UnityEngine.Random.Range(1, 2);
-				if (num20 == 1)
+				int halftimeroll = UnityEngine.Random.Range(1, 2);
+				if (halftimeroll == 1)
 				{
 					halftime = string.Empty;
 				}
@@ -3321,229 +3321,229 @@ public partial class simgameteam : MonoBehaviour
 			// Racing lines only. Roll 4 adds no rollstartpos penalty. That happens only in roll 3.
 			if (teamgametype == 7)
 			{
-				int num21 = UnityEngine.Random.Range(1, 8);
-				if (num21 == 1)
+				int dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment = "Your handling is perfect right now";
 				}
-				if (num21 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment = "Amazing speed balance";
 				}
-				if (num21 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment = "Excellent driving right now";
 				}
-				if (num21 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment = "Your fastest lap time so far";
 				}
-				if (num21 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment = "Amazing lap time!!";
 				}
-				if (num21 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment = "You are going for the lead!";
 				}
-				if (num21 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment = "Totally perfection driving!!";
 				}
-				int num22 = UnityEngine.Random.Range(1, 21);
-				if (num22 == 1)
+				int winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment = "Your speed balance is good";
 				}
-				if (num22 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment = "You collided with another car";
 				}
-				if (num22 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment = "Great acceleration";
 				}
-				if (num22 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment = "Perfect curve";
 				}
-				if (num22 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment = "You defended your place";
 				}
-				if (num22 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment = "Good progress to get in front";
 				}
-				if (num22 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment = "Great slipstream overtake";
 				}
-				if (num22 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment = "Good overtake";
 				}
-				if (num22 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment = "You are closing up";
 				}
-				if (num22 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment = "Great left turn";
 				}
-				if (num22 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment = "Perfect right turn";
 				}
-				if (num22 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment = "Closing in to overtake";
 				}
-				if (num22 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment = "Closing in..";
 				}
-				if (num22 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment = "Moving up..";
 				}
-				if (num22 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment = "Great turn..";
 				}
-				if (num22 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment = "Moving up right behind...";
 				}
-				if (num22 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment = "Good driving..";
 				}
-				if (num22 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment = "Good effort defending";
 				}
-				if (num22 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment = "Great overtake on the inside";
 				}
-				if (num22 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment = "Cut the corner perfectly";
 				}
-				num21 = UnityEngine.Random.Range(1, 8);
-				if (num21 == 1)
+				dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment2 = "That was terrible handling!";
 				}
-				if (num21 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment2 = "Disaster! You collided with another car.";
 				}
-				if (num21 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment2 = "Your speed balance are not good";
 				}
-				if (num21 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment2 = "Your lap time are getting worse";
 				}
-				if (num21 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment2 = "That was your slowest lap time so far";
 				}
-				if (num21 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment2 = "That was not good driving";
 				}
-				if (num21 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment2 = "You are losing your place";
 				}
-				num22 = UnityEngine.Random.Range(1, 21);
-				if (num22 == 1)
+				winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment2 = "Your speed balance is bad";
 				}
-				if (num22 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment2 = "You collided with another car";
 				}
-				if (num22 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment2 = "You failed in defending your place";
 				}
-				if (num22 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment2 = "You failed to push";
 				}
-				if (num22 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment2 = "You failed to get in front";
 				}
-				if (num22 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment2 = "You got overtaken";
 				}
-				if (num22 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment2 = "You caused a collision";
 				}
-				if (num22 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment2 = "Your car is driving wierdly";
 				}
-				if (num22 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment2 = "Your front wing is damaged";
 				}
-				if (num22 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment2 = "Your rear wing is damaged";
 				}
-				if (num22 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment2 = "Failed slipstream overtake";
 				}
-				if (num22 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment2 = "Too late on the brakes";
 				}
-				if (num22 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment2 = "Failed overtake";
 				}
-				if (num22 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment2 = "Terrible right turn";
 				}
-				if (num22 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment2 = "Failed left turn";
 				}
-				if (num22 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment2 = "Bad left turn";
 				}
-				if (num22 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment2 = "Losing position";
 				}
-				if (num22 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment2 = "Not close enough to challenge";
 				}
-				if (num22 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment2 = "Failed to cut the corner";
 				}
-				if (num22 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment2 = "Losing position...";
 				}
 				// Range(1, 2) always returns 1, so racing always gets an empty halftime.
-				int num23 = UnityEngine.Random.Range(1, 2);
-				if (num23 == 1)
+				int halftimeroll = UnityEngine.Random.Range(1, 2);
+				if (halftimeroll == 1)
 				{
 					halftime = string.Empty;
 				}
@@ -3551,230 +3551,230 @@ public partial class simgameteam : MonoBehaviour
 			// Football lines only. Roll 4 never changes goalscore2. That happens only in roll 3.
 			if (teamgametype == 8)
 			{
-				int num24 = UnityEngine.Random.Range(1, 8);
-				if (num24 == 1)
+				int dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment = "Forcing opposing team to mistakes";
 				}
-				if (num24 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment = "Toying with the other team";
 				}
-				if (num24 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment = "Winning almost all 50/50 situations";
 				}
-				if (num24 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment = "Great pass";
 				}
-				if (num24 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment = "Great shoot";
 				}
-				if (num24 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment = "Looking dangerous every attack";
 				}
-				if (num24 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment = "Brilliant offensive";
 				}
-				int num25 = UnityEngine.Random.Range(1, 21);
-				if (num25 == 1)
+				int winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment = "Won a 50/50 situation";
 				}
-				if (num25 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment = "Good interception";
 				}
-				if (num25 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment = "Fast counter attack";
 				}
-				if (num25 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment = "Solid defending";
 				}
-				if (num25 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment = "Have the pressure";
 				}
-				if (num25 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment = "Amazing defence";
 				}
-				if (num25 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment = "Great tackle";
 				}
-				if (num25 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment = "Nice dribble";
 				}
-				if (num25 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment = "Dribbled past 2 defenders, nice one!";
 				}
-				if (num25 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment = "Dribbled past 3 players, beautiful done!";
 				}
-				if (num25 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment = "Good pass";
 				}
-				if (num25 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment = "Good shot";
 				}
-				if (num25 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment = "What a save!";
 				}
-				if (num25 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment = "Good tackle";
 				}
-				if (num25 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment = "Got the pressure";
 				}
-				if (num25 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment = "Opposing team gets nowhere";
 				}
-				if (num25 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment = "Shutting down opposing team's offensive";
 				}
-				if (num25 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment = "Good tempo";
 				}
-				if (num25 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment = "Great tempo";
 				}
-				if (num25 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment = "Looks lethal every attack";
 				}
-				num24 = UnityEngine.Random.Range(1, 8);
-				if (num24 == 1)
+				dominateroll = UnityEngine.Random.Range(1, 8);
+				if (dominateroll == 1)
 				{
 					dominatecomment2 = "Too many mistakes";
 				}
-				if (num24 == 2)
+				if (dominateroll == 2)
 				{
 					dominatecomment2 = "They are toying with you and your team";
 				}
-				if (num24 == 3)
+				if (dominateroll == 3)
 				{
 					dominatecomment2 = "Losing almost all 50/50 situations";
 				}
-				if (num24 == 4)
+				if (dominateroll == 4)
 				{
 					dominatecomment2 = "Missed pass";
 				}
-				if (num24 == 5)
+				if (dominateroll == 5)
 				{
 					dominatecomment2 = "No pressure";
 				}
-				if (num24 == 6)
+				if (dominateroll == 6)
 				{
 					dominatecomment2 = "Useless defensive";
 				}
-				if (num24 == 7)
+				if (dominateroll == 7)
 				{
 					dominatecomment2 = "Tame offensive";
 				}
-				num25 = UnityEngine.Random.Range(1, 21);
-				if (num25 == 1)
+				winnerroll = UnityEngine.Random.Range(1, 21);
+				if (winnerroll == 1)
 				{
 					winnercomment2 = "Lost a 50/50 situation";
 				}
-				if (num25 == 2)
+				if (winnerroll == 2)
 				{
 					winnercomment2 = "Missed interception";
 				}
-				if (num25 == 3)
+				if (winnerroll == 3)
 				{
 					winnercomment2 = "Fast counter attack";
 				}
-				if (num25 == 4)
+				if (winnerroll == 4)
 				{
 					winnercomment2 = "Bad defending";
 				}
-				if (num25 == 5)
+				if (winnerroll == 5)
 				{
 					winnercomment2 = "Have the pressure";
 				}
-				if (num25 == 6)
+				if (winnerroll == 6)
 				{
 					winnercomment2 = "Terrible defending";
 				}
-				if (num25 == 7)
+				if (winnerroll == 7)
 				{
 					winnercomment2 = "Missed tackle";
 				}
-				if (num25 == 8)
+				if (winnerroll == 8)
 				{
 					winnercomment2 = "Lost control during dribble";
 				}
-				if (num25 == 9)
+				if (winnerroll == 9)
 				{
 					winnercomment2 = "You got dribbled";
 				}
-				if (num25 == 10)
+				if (winnerroll == 10)
 				{
 					winnercomment2 = "You got dribbled and made look stupid";
 				}
-				if (num25 == 11)
+				if (winnerroll == 11)
 				{
 					winnercomment2 = "Bad pass";
 				}
-				if (num25 == 12)
+				if (winnerroll == 12)
 				{
 					winnercomment2 = "Bad shot";
 				}
-				if (num25 == 13)
+				if (winnerroll == 13)
 				{
 					winnercomment2 = "Bad interception";
 				}
-				if (num25 == 14)
+				if (winnerroll == 14)
 				{
 					winnercomment2 = "Bad tackle";
 				}
-				if (num25 == 15)
+				if (winnerroll == 15)
 				{
 					winnercomment2 = "Getting pressured";
 				}
-				if (num25 == 16)
+				if (winnerroll == 16)
 				{
 					winnercomment2 = "Opposing team controls the game";
 				}
-				if (num25 == 17)
+				if (winnerroll == 17)
 				{
 					winnercomment2 = "Your team's offensive is getting shutting down";
 				}
-				if (num25 == 18)
+				if (winnerroll == 18)
 				{
 					winnercomment2 = "Very low tempo";
 				}
-				if (num25 == 19)
+				if (winnerroll == 19)
 				{
 					winnercomment2 = "Low tempo";
 				}
-				if (num25 == 20)
+				if (winnerroll == 20)
 				{
 					winnercomment2 = "Looks harmless at every attack";
 				}
 				// Range(1, 2) always returns 1, so football always gets "Break". A second line
 				// would need the bound raised to 3.
-				int num26 = UnityEngine.Random.Range(1, 2);
-				if (num26 == 1)
+				int halftimeroll = UnityEngine.Random.Range(1, 2);
+				if (halftimeroll == 1)
 				{
 					halftime = "Break";
 				}

@@ -1016,44 +1016,44 @@ public class topstreamlist : MonoBehaviour
 		// Gives 50000 to 299999.
 		tempsub = UnityEngine.Random.Range(50000, 300000);
 		// Gives 1 to 10, one value per neutral game slot.
-		int num = UnityEngine.Random.Range(1, 11);
-		if (num == 1)
+		int gameslot = UnityEngine.Random.Range(1, 11);
+		if (gameslot == 1)
 		{
 			tempgame = gamerdata.neutralgame1;
 		}
-		if (num == 2)
+		if (gameslot == 2)
 		{
 			tempgame = gamerdata.neutralgame2;
 		}
-		if (num == 3)
+		if (gameslot == 3)
 		{
 			tempgame = gamerdata.neutralgame3;
 		}
-		if (num == 4)
+		if (gameslot == 4)
 		{
 			tempgame = gamerdata.neutralgame4;
 		}
-		if (num == 5)
+		if (gameslot == 5)
 		{
 			tempgame = gamerdata.neutralgame5;
 		}
-		if (num == 6)
+		if (gameslot == 6)
 		{
 			tempgame = gamerdata.neutralgame6;
 		}
-		if (num == 7)
+		if (gameslot == 7)
 		{
 			tempgame = gamerdata.neutralgame7;
 		}
-		if (num == 8)
+		if (gameslot == 8)
 		{
 			tempgame = gamerdata.neutralgame8;
 		}
-		if (num == 9)
+		if (gameslot == 9)
 		{
 			tempgame = gamerdata.neutralgame9;
 		}
-		if (num == 10)
+		if (gameslot == 10)
 		{
 			tempgame = gamerdata.neutralgame10;
 		}
