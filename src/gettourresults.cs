@@ -554,11 +554,11 @@ public class gettourresults : MonoBehaviour {
 		if (teamnumber == 4) {gamerdata.popgame8 = gamerdata.popgame8 + expgain;}
 		if (teamnumber == 5) {gamerdata.popgame9 = gamerdata.popgame9 + expgain;}
 		
-		if (teamnumber == 1) {gamerdata.neutralrank10 = gamerdata.neutralrank10 + fansgain;}
-		if (teamnumber == 2) {gamerdata.popgame1 = gamerdata.popgame1 + fansgain;}
-		if (teamnumber == 3) {gamerdata.popgame2 = gamerdata.popgame2 + fansgain;}
-		if (teamnumber == 4) {gamerdata.popgame3 = gamerdata.popgame3 + fansgain;}
-		if (teamnumber == 5) {gamerdata.popgame4 = gamerdata.popgame4 + fansgain;}
+		if (teamnumber == 1) {gamerdata.neutralrank10 = gamerdata.neutralrank10 - fansgain;}
+		if (teamnumber == 2) {gamerdata.popgame1 = gamerdata.popgame1 - fansgain;}
+		if (teamnumber == 3) {gamerdata.popgame2 = gamerdata.popgame2 - fansgain;}
+		if (teamnumber == 4) {gamerdata.popgame3 = gamerdata.popgame3 - fansgain;}
+		if (teamnumber == 5) {gamerdata.popgame4 = gamerdata.popgame4 - fansgain;}
 		
 		logonce = 0;
 		// tourlagbuffer1 was set by the rival roll above, so the roll must stay before this line.

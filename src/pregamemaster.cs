@@ -1191,6 +1191,10 @@ public class pregamemaster : MonoBehaviour
             team1nick3.text = string.Empty + gamerdata.playernick3;
             team1nick4.text = string.Empty + gamerdata.playernick4;
             team1nick5.text = string.Empty + gamerdata.playernick5;
+            teamplayer2 = gamerdata.playernick2;
+            teamplayer3 = gamerdata.playernick3;
+            teamplayer4 = gamerdata.playernick4;
+            teamplayer5 = gamerdata.playernick5;
             enemyplayer1 = string.Empty + Nicknames.NickName();
             enemyplayer2 = string.Empty + Nicknames.NickName();
             enemyplayer3 = string.Empty + Nicknames.NickName();

@@ -316,7 +316,7 @@ if (gamermaster.valuenum15 == 2) {
 		 // Integer division by a roll of 7 to 19. With 1000 followers and a roll of 10 the base is
 		 // 100. It stays fixed for the session and picks the branch in viewcontroler.
 		 myfollowerbase = (gamerdata.streamfollowers / randomnum2);
-		 totalviewers = totalviewers + myfollowerbase;
+		 totalviewers = myfollowerbase;
 		 
 		 // Started by name so that StopCoroutine with the same string can stop it; the string must
 		 // match the method name.

@@ -446,7 +446,8 @@ public class OrganisationTests
 		int fans = gamerdata.popgame1;
 		result.gameObject.SetActive(true);
 		Assert.True(result.lose.activeSelf);
-		Assert.Equal(fans + fans / 10, gamerdata.popgame1);
+		Assert.True(fans >= 10);
+		Assert.Equal(fans - fans / 10, gamerdata.popgame1);
 		Game.NothingLogged();
 	}
 

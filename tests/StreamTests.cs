@@ -39,6 +39,7 @@ public class StreamTests
 		start.openthis = stream.gameObject;
 		gamerdata.storyline = 1;
 		gamerdata.curenergy = 10;
+		gamerdata.streamfollowers = 1000;
 		int followers = gamerdata.streamfollowers;
 		Game.Click(start);
 		Assert.Equal(2, gamerdata.storyline);
@@ -49,6 +50,14 @@ public class StreamTests
 		Assert.InRange(int.Parse(summary.trending.text), int.Parse(summary.hype.text) + 1, int.Parse(summary.hype.text) + 3);
 		Assert.True(gamerdata.streamsubs >= 1);
 		Assert.True(gamerdata.streamviews >= 60);
+
+		Assert.NotEqual("Viewers: 0", stream.viewers.text);
+		gamerdata.streamfollowers = 0; // the next stream starts with no audience of its own
+		gamerdata.curenergy = 10;
+		gamermaster.valuenum15 = 1;
+		stream.gameObject.SetActive(true);
+		StandIn.Frame(0.05f);
+		Assert.Equal("Viewers: 0", stream.viewers.text);
 		Game.NothingLogged();
 	}
 

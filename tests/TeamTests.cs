@@ -103,4 +103,24 @@ public class TeamTests
 		Assert.Equal(lobby.team2nick1.text, newsmaster.content19);
 		Game.NothingLogged();
 	}
+
+	[Fact]
+	public void TeamCupLobbyHandsOnTheTeammatesItShows()
+	{
+		Game.NewCareer();
+		gamerdata.gamepick1 = 2; // a team game
+		gamerdata.teamcontract = 1;
+		gamerdata.esportstage = 7;
+		gamerdata.playernick2 = "Ace";
+		gamerdata.playernick5 = "Dot";
+		StandIn.Place<teamevent>("teamevent");
+		var play = StandIn.Place<playesportbtn>("playesport");
+		var lobby = StandIn.Place<pregamemaster>("lobby", false);
+		play.openlobby = lobby.gameObject;
+		Game.Click(play);
+		Assert.Equal(2, gamermaster.extravaluenum12);
+		Assert.Equal(("Ace", "Dot"), (lobby.team1nick2.text, lobby.team1nick5.text));
+		Assert.Equal(("Ace", "Dot"), (newsmaster.content11, newsmaster.content14));
+		Game.NothingLogged();
+	}
 }
